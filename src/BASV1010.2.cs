@@ -2,12 +2,6 @@ namespace torrelio {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using jp.co.galvoza.torrelio.db.dao;
-    using jp.co.galvoza.torrelio.db.vo;
-    using jp.co.galvoza.torrelio.util;
-    using jp.co.galvoza.torrelio.common.secret;
-    using jp.co.galvoza.torrelio.db.manager;
-    using jp.co.galvoza.torrelio.common.ui;
 
     /// <summary>
     ///  クラス

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using hmscommon;
-using hmscommongui;
 using System.IO.Ports;
 
 namespace torrelio
@@ -506,7 +504,7 @@ namespace torrelio
 　this.saisu.ImeManualMode = false;
 　this.saisu.ImeMode = System.Windows.Forms.ImeMode.Disable;
 　this.saisu.IsDynamic = false;
-　this.saisu.KeepBackColor = -1;
+　this.saisu.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.saisu.Location = new System.Drawing.Point(420, 80);
 　this.saisu.LockReadOnlyMode = true;
 　this.saisu.MaxValue = 2147483647;
@@ -569,7 +567,7 @@ namespace torrelio
 　this.weight.ImeManualMode = false;
 　this.weight.ImeMode = System.Windows.Forms.ImeMode.Disable;
 　this.weight.IsDynamic = false;
-　this.weight.KeepBackColor = -1;
+　this.weight.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.weight.Location = new System.Drawing.Point(320, 80);
 　this.weight.LockReadOnlyMode = true;
 　this.weight.MaxValue = 2147483647;
@@ -632,7 +630,7 @@ namespace torrelio
 　this.case_tani.ImeManualMode = true;
 　this.case_tani.ImeMode = System.Windows.Forms.ImeMode.Alpha;
 　this.case_tani.IsDynamic = false;
-　this.case_tani.KeepBackColor = -1;
+　this.case_tani.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.case_tani.Location = new System.Drawing.Point(275, 155);
 　this.case_tani.LockReadOnlyMode = true;
 　this.case_tani.MaxLength = 5;
@@ -695,7 +693,7 @@ namespace torrelio
 　this.case_iri_su.ImeManualMode = false;
 　this.case_iri_su.ImeMode = System.Windows.Forms.ImeMode.Disable;
 　this.case_iri_su.IsDynamic = false;
-　this.case_iri_su.KeepBackColor = -1;
+　this.case_iri_su.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.case_iri_su.Location = new System.Drawing.Point(175, 155);
 　this.case_iri_su.LockReadOnlyMode = true;
 　this.case_iri_su.MaxValue = 2147483647;
@@ -758,7 +756,7 @@ namespace torrelio
 　this.bara_tani.ImeManualMode = true;
 　this.bara_tani.ImeMode = System.Windows.Forms.ImeMode.Alpha;
 　this.bara_tani.IsDynamic = false;
-　this.bara_tani.KeepBackColor = -1;
+　this.bara_tani.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.bara_tani.Location = new System.Drawing.Point(75, 155);
 　this.bara_tani.LockReadOnlyMode = true;
 　this.bara_tani.MaxLength = 5;
@@ -944,7 +942,7 @@ namespace torrelio
 　this.lead_time.ImeManualMode = false;
 　this.lead_time.ImeMode = System.Windows.Forms.ImeMode.Disable;
 　this.lead_time.IsDynamic = false;
-　this.lead_time.KeepBackColor = -1;
+　this.lead_time.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.lead_time.Location = new System.Drawing.Point(245, 130);
 　this.lead_time.LockReadOnlyMode = true;
 　this.lead_time.MaxValue = 2147483647;
@@ -989,7 +987,7 @@ namespace torrelio
 　this.tekisei_su.ImeManualMode = false;
 　this.tekisei_su.ImeMode = System.Windows.Forms.ImeMode.Disable;
 　this.tekisei_su.IsDynamic = false;
-　this.tekisei_su.KeepBackColor = -1;
+　this.tekisei_su.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
 　this.tekisei_su.Location = new System.Drawing.Point(75, 130);
 　this.tekisei_su.LockReadOnlyMode = true;
 　this.tekisei_su.MaxValue = 2147483647;

@@ -761,7 +761,7 @@ namespace torrelio
             this.shiki_b.ImeManualMode = false;
             this.shiki_b.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.shiki_b.IsDynamic = false;
-            this.shiki_b.KeepBackColor = -1;
+            this.shiki_b.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.shiki_b.Location = new System.Drawing.Point(260, 156);
             this.shiki_b.LockReadOnlyMode = true;
             this.shiki_b.MaxValue = int.MaxValue;

@@ -453,7 +453,7 @@ namespace torrelio
             this.suryo.ImeManualMode = true;
             this.suryo.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.suryo.IsDynamic = false;
-            this.suryo.KeepBackColor = -1;
+            this.suryo.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.suryo.Location = new System.Drawing.Point(619, 555);
             this.suryo.LockReadOnlyMode = true;
             this.suryo.MaxLength = 5;
@@ -516,7 +516,7 @@ namespace torrelio
             this.hacyu_su.ImeManualMode = true;
             this.hacyu_su.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.hacyu_su.IsDynamic = false;
-            this.hacyu_su.KeepBackColor = -1;
+            this.hacyu_su.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.hacyu_su.Location = new System.Drawing.Point(507, 555);
             this.hacyu_su.LockReadOnlyMode = true;
             this.hacyu_su.MaxLength = 5;
@@ -579,7 +579,7 @@ namespace torrelio
             this.jucyu_su.ImeManualMode = true;
             this.jucyu_su.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.jucyu_su.IsDynamic = false;
-            this.jucyu_su.KeepBackColor = -1;
+            this.jucyu_su.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.jucyu_su.Location = new System.Drawing.Point(376, 555);
             this.jucyu_su.LockReadOnlyMode = true;
             this.jucyu_su.MaxLength = 5;
@@ -642,7 +642,7 @@ namespace torrelio
             this.now_ztanka.ImeManualMode = true;
             this.now_ztanka.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.now_ztanka.IsDynamic = false;
-            this.now_ztanka.KeepBackColor = -1;
+            this.now_ztanka.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.now_ztanka.Location = new System.Drawing.Point(81, 555);
             this.now_ztanka.LockReadOnlyMode = true;
             this.now_ztanka.MaxLength = 5;
@@ -705,7 +705,7 @@ namespace torrelio
             this.now_stock.ImeManualMode = true;
             this.now_stock.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.now_stock.IsDynamic = false;
-            this.now_stock.KeepBackColor = -1;
+            this.now_stock.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.now_stock.Location = new System.Drawing.Point(248, 555);
             this.now_stock.LockReadOnlyMode = true;
             this.now_stock.MaxLength = 5;

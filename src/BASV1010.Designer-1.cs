@@ -4,20 +4,7 @@ namespace torrelio {
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using jp.co.lanverix.hmslib.BaseLib;
-    using jp.co.lanverix.hmslib.Dialog.MessageDialog;
-    using jp.co.lanverix.hmslib.Dialog.ConfirmationDialog;
-    using jp.co.lanverix.hmscommon.CommonMasterMainteFooter;
-    using jp.co.lanverix.hmscommon.CommonMasterMainteHeader;
-    using jp.co.lanverix.hmscommon.CommonLogService;
-    using jp.co.lanverix.hmscommon.CommonMasterMainteService;
-    using jp.co.lanverix.hmscommon.CommonRegistMainteForm;
-    using jp.co.lanverix.hmscommon.CommonDBService;
 
-    using jp.co.lanverix.hmscommon.CommonXMLFolderInfo;
-    using jp.co.lanverix.hmscommon.CommonXmlService;
-    using jp.co.lanverix.hmscommon.CommonAutoCreator;
-    using jp.co.lanverix.hmscommon.CommonCodeMasterService;
 
     public partial class BASV1010 : RegistMainteForm {
         #region 自動生成されたコード 

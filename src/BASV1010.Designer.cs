@@ -1,4 +1,3 @@
-using ControlUtil;
 using System;
 using System.Windows.Forms;
 
@@ -237,7 +236,7 @@ namespace torrelio
             this.zei_rate.ImeManualMode = false;
             this.zei_rate.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.zei_rate.IsDynamic = false;
-            this.zei_rate.KeepBackColor = -1;
+            this.zei_rate.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.zei_rate.Location = new System.Drawing.Point(410, 30);
             this.zei_rate.LockReadOnlyMode = true;
             this.zei_rate.MaxValue = 2147483647;
@@ -379,7 +378,7 @@ namespace torrelio
             this.iri_tani.ImeManualMode = true;
             this.iri_tani.ImeMode = System.Windows.Forms.ImeMode.Alpha;
             this.iri_tani.IsDynamic = false;
-            this.iri_tani.KeepBackColor = -1;
+            this.iri_tani.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.iri_tani.Location = new System.Drawing.Point(440, 55);
             this.iri_tani.LockReadOnlyMode = true;
             this.iri_tani.MaxLength = 5;
@@ -995,7 +994,7 @@ namespace torrelio
             this.iri_su.ImeManualMode = false;
             this.iri_su.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.iri_su.IsDynamic = false;
-            this.iri_su.KeepBackColor = -1;
+            this.iri_su.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.iri_su.Location = new System.Drawing.Point(340, 55);
             this.iri_su.LockReadOnlyMode = true;
             this.iri_su.MaxValue = 2147483647;

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using com.selvilin.framework;
-using com.selvilin.framework.ds;
-using com.selvilin.server.common;
-using com.selvilin.framework.dto;
 
 namespace torrelio
 {

@@ -209,7 +209,7 @@ namespace torrelio
             sir_bante.ImeManualMode = false;
             sir_bante.ImeMode = System.Windows.Forms.ImeMode.Disable;
             sir_bante.IsDynamic = false;
-            sir_bante.KeepBackColor = -1;
+            sir_bante.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             sir_bante.Location = new System.Drawing.Point(405, 40);
             sir_bante.LockReadOnlyMode = true;
             sir_bante.MaxValue = 2147483647;
@@ -604,7 +604,7 @@ namespace torrelio
             hacyu_lot.ImeManualMode = false;
             hacyu_lot.ImeMode = System.Windows.Forms.ImeMode.Disable;
             hacyu_lot.IsDynamic = false;
-            hacyu_lot.KeepBackColor = -1;
+            hacyu_lot.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             hacyu_lot.Location = new System.Drawing.Point(75, 55);
             hacyu_lot.LockReadOnlyMode = true;
             hacyu_lot.MaxValue = 2147483647;
@@ -801,7 +801,7 @@ namespace torrelio
             bante.ImeManualMode = false;
             bante.ImeMode = System.Windows.Forms.ImeMode.Disable;
             bante.IsDynamic = false;
-            bante.KeepBackColor = -1;
+            bante.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             bante.Location = new System.Drawing.Point(410, 5);
             bante.LockReadOnlyMode = true;
             bante.MaxValue = 2147483647;
@@ -863,7 +863,7 @@ namespace torrelio
             tani.ImeManualMode = true;
             tani.ImeMode = System.Windows.Forms.ImeMode.Alpha;
             tani.IsDynamic = false;
-            tani.KeepBackColor = -1;
+            tani.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             tani.Location = new System.Drawing.Point(240, 55);
             tani.LockReadOnlyMode = true;
             tani.MaxLength = 5;

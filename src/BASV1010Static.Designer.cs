@@ -114,7 +114,7 @@ namespace torrelio
             this.syori_ymd_fr.ImeManualMode = false;
             this.syori_ymd_fr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.syori_ymd_fr.IsDynamic = false;
-            this.syori_ymd_fr.KeepBackColor = -1;
+            this.syori_ymd_fr.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.syori_ymd_fr.Location = new System.Drawing.Point(365, 5);
             this.syori_ymd_fr.LockReadOnlyMode = true;
             this.syori_ymd_fr.MaxValue = 2147483647;

@@ -1,4 +1,3 @@
-using hmscommon;
 using System;
 using System.Windows.Forms;
 

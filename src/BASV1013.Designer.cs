@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using hmscommon;
-using torrelio.hmscomponent;
 
 namespace torrelio {
     partial class BASV1013 {

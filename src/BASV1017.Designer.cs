@@ -133,7 +133,7 @@ namespace torrelio
             this.lbl_listCount.TabIndex = 905;
             this.lbl_listCount.Text = "0";
             this.lbl_listCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount.TextKind = jp.co.synevan.jim.hcommoneclipse.hcommon.controls.ControlUtil.TextKinds.Normal;
+            this.lbl_listCount.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.lbl_listCount.Value = "0";
             // 
             // baseLabel4
@@ -149,7 +149,7 @@ namespace torrelio
             this.baseLabel4.TabIndex = 906;
             this.baseLabel4.Text = "件";
             this.baseLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel4.TextKind = jp.co.synevan.jim.hcommoneclipse.hcommon.controls.ControlUtil.TextKinds.Normal;
+            this.baseLabel4.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel4.Value = "件";
             // 
             // panel13
@@ -285,7 +285,7 @@ namespace torrelio
             this.dhin_cd.Size = new System.Drawing.Size(75, 22);
             this.dhin_cd.StaticMode = false;
             this.dhin_cd.TabIndex = 2374;
-            this.dhin_cd.TextKind = jp.co.synevan.jim.hcommoneclipse.hcommon.controls.ControlUtil.TextKinds.ZenKigo;
+            this.dhin_cd.TextKind = torrelio.ControlUtil.TextKinds.ZenKigo;
             this.dhin_cd.ToUpper = false;
             this.dhin_cd.Value = "";
             // 
@@ -302,7 +302,7 @@ namespace torrelio
             this.baseLabel1.Size = new System.Drawing.Size(39, 15);
             this.baseLabel1.TabIndex = 2377;
             this.baseLabel1.Text = "品番";
-            this.baseLabel1.TextKind = jp.co.synevan.jim.hcommoneclipse.hcommon.controls.ControlUtil.TextKinds.Normal;
+            this.baseLabel1.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel1.Value = "品番";
             // 
             // baseLabel2
@@ -318,7 +318,7 @@ namespace torrelio
             this.baseLabel2.Size = new System.Drawing.Size(347, 15);
             this.baseLabel2.TabIndex = 2378;
             this.baseLabel2.Text = "↓登録したい所をダブルクリックで画像選択";
-            this.baseLabel2.TextKind = jp.co.synevan.jim.hcommoneclipse.hcommon.controls.ControlUtil.TextKinds.Normal;
+            this.baseLabel2.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel2.Value = "↓登録したい所をダブルクリックで画像選択";
             // 
             // btnF03

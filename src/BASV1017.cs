@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using jp.co.synevan.jim.hcommoneclipse.hcommon;
-using jp.co.synevan.jim.hcommoneclipse.hcommon.utils;
-using jp.co.synevan.jim.hcommoneclipse.hcommon.validates;
-using jp.co.synevan.jim.hcommoneclipse.hcommon.controls;
 
 namespace torrelio
 {

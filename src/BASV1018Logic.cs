@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using torrelioDataAccess;
-using torrelioCommon.constant;
-using torrelioCommon.document;
 namespace torrelio
 {
     public class BASV1018Logic : SearchStdLogic

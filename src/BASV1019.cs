@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using com.ns.libD;
 using torrelio;
 
 /// <summary>
@@ -448,7 +447,7 @@ namespace torrelio
             this.syori_ymd.ImeManualMode = false;
             this.syori_ymd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.syori_ymd.IsDynamic = false;
-            this.syori_ymd.KeepBackColor = -1;
+            this.syori_ymd.KeepBackColor = ((torrelio.BaseProp.KEEP_BACK_COLOR)(-1));
             this.syori_ymd.Location = new System.Drawing.Point(87, 91);
             this.syori_ymd.LockReadOnlyMode = true;
             this.syori_ymd.MaxValue = 2147483647;

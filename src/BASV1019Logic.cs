@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using com.ns.libD;
 using torrelio;
 
 namespace torrelio

@@ -1,5 +1,4 @@
 using System;
-using ControlUtil;
 
 using torrelio;
 using System.Collections;

@@ -1,0 +1,250 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace torrelio
+{
+    /// <summary>A screen's definition file, sql/SCREEN.xml beside the program: key fields
+    /// (&lt;key field=""/&gt;), named SQL (&lt;sql id=""&gt;), grids (&lt;grid id="" add=""&gt; with
+    /// &lt;select&gt;, &lt;insert&gt;, &lt;update&gt;, &lt;delete&gt; and &lt;col name="" header="" width=""
+    /// kind="text|check|image" readonly="" hidden="" search=""/&gt;) and events (&lt;event id=""
+    /// field="" grid="" col="" script="" verb=""/&gt;): a field's event runs when the field
+    /// is validated with a changed value, a grid's when a cell of col changes or is double
+    /// clicked (on="dblclick"); the script's row goes into the session and the same-named
+    /// fields, then the verb is raised as Dispatch.</summary>
+    public class ScreenDef
+    {
+        private XmlElement root;
+        public String[] keys = new String[0];
+
+        public static ScreenDef load(String screenId)
+        {
+            ScreenDef d = new ScreenDef();
+            String path = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql"), screenId + ".xml");
+            XmlDocument doc = new XmlDocument();
+            if (File.Exists(path))
+            {
+                doc.Load(path);
+            }
+            else
+            {
+                doc.LoadXml("<screen/>");
+            }
+            d.root = doc.DocumentElement;
+            ArrayList k = new ArrayList();
+            foreach (XmlElement e in d.root.SelectNodes("key")) k.Add(e.GetAttribute("field"));
+            d.keys = (String[])k.ToArray(typeof(String));
+            return d;
+        }
+
+        public Boolean hasSql(String id)
+        {
+            return root.SelectSingleNode("sql[@id='" + id + "']") != null;
+        }
+
+        public String getSql(String id)
+        {
+            XmlNode n = root.SelectSingleNode("sql[@id='" + id + "']");
+            if (n == null) throw new InvalidOperationException("SQL " + id + " is not defined for this screen");
+            return n.InnerText;
+        }
+
+        private XmlElement grid(String id)
+        {
+            return (XmlElement)root.SelectSingleNode("grid[@id='" + id + "']");
+        }
+
+        public String[] gridIds()
+        {
+            ArrayList ids = new ArrayList();
+            foreach (XmlElement e in root.SelectNodes("grid")) ids.Add(e.GetAttribute("id"));
+            return (String[])ids.ToArray(typeof(String));
+        }
+
+        public Boolean hasGridSql(String id)
+        {
+            return grid(id) != null && grid(id).SelectSingleNode("select") != null;
+        }
+
+        public String getGridSql(String id)
+        {
+            if (!hasGridSql(id)) throw new InvalidOperationException("grid " + id + " has no select");
+            return grid(id).SelectSingleNode("select").InnerText;
+        }
+
+        public Boolean hasGridSave(String id)
+        {
+            XmlElement g = grid(id);
+            return g != null && (g.SelectSingleNode("insert") != null || g.SelectSingleNode("update") != null);
+        }
+
+        public Boolean canAddRows(String id)
+        {
+            return grid(id) != null && "true".Equals(grid(id).GetAttribute("add"));
+        }
+
+        /// <summary>Replaces the designer's placeholder columns with the defined ones, and
+        /// adds the row-state columns the grid names.</summary>
+        public void buildColumns(BaseGrid g)
+        {
+            XmlElement ge = grid(g.Name);
+            if (ge == null) return;
+            g.AutoGenerateColumns = false;
+            g.Columns.Clear();
+            foreach (XmlElement c in ge.SelectNodes("col"))
+            {
+                String kind = c.GetAttribute("kind");
+                DataGridViewColumn col = kind == "check" ? new DataGridViewCheckBoxColumn()
+                    : kind == "image" ? (DataGridViewColumn)new DataGridViewImageColumn()
+                    : new DataGridViewTextBoxColumn();
+                col.Name = c.GetAttribute("name");
+                col.DataPropertyName = col.Name;
+                col.HeaderText = c.GetAttribute("header");
+                int w;
+                if (int.TryParse(c.GetAttribute("width"), out w)) col.Width = w;
+                col.ReadOnly = "true".Equals(c.GetAttribute("readonly"));
+                col.Visible = !"true".Equals(c.GetAttribute("hidden"));
+                if (c.HasAttribute("search")) g.searchIds[col.Name] = c.GetAttribute("search");
+                g.Columns.Add(col);
+            }
+            foreach (String flag in new String[] { g.RecFlgId, g.ChgFlgId })
+            {
+                if (!String.IsNullOrEmpty(flag) && !g.Columns.Contains(flag))
+                {
+                    DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn();
+                    col.Name = flag;
+                    col.Visible = false;
+                    g.Columns.Add(col);
+                }
+            }
+        }
+
+        /// <summary>Saves the grid's rows with its scripts; each row's cells are bound first.</summary>
+        public void saveGrid(BaseSimpleLogic logic, BaseGrid g)
+        {
+            XmlElement ge = grid(g.Name);
+            if (ge == null || !hasGridSave(g.Name)) return;
+            XmlNode ins = ge.SelectSingleNode("insert"), upd = ge.SelectSingleNode("update"), del = ge.SelectSingleNode("delete");
+            foreach (DataGridViewRow row in g.Rows)
+            {
+                if (row.IsNewRow) continue;
+                Boolean saved = g.Columns.Contains(g.RecFlgId) && "1".Equals(g.getCellString(row.Cells[g.RecFlgId].Value));
+                Boolean changed = g.Columns.Contains(g.ChgFlgId) && "1".Equals(g.getCellString(row.Cells[g.ChgFlgId].Value));
+                Func<String, object> values = logic.rowLookup(row);
+                if (!row.Visible)
+                {
+                    if (saved && del != null) DbUtil.execute(del.InnerText, values);
+                }
+                else if (!saved)
+                {
+                    if (ins != null && changed) DbUtil.execute(ins.InnerText, values);
+                }
+                else if (changed && upd != null)
+                {
+                    DbUtil.execute(upd.InnerText, values);
+                }
+            }
+        }
+
+        /// <summary>Hooks the key fields and the field and grid events of the screen.</summary>
+        public void hookEvents(BaseSimpleLogic logic, BaseForm form)
+        {
+            Hashtable last = new Hashtable();
+            foreach (String key in keys)
+            {
+                Control c = form.getControl(key);
+                if (c == null) continue;
+                String name = key;
+                c.Validated += delegate
+                {
+                    if (Equals(last[name], c.Text)) return;
+                    last[name] = c.Text;
+                    if (c.Text == "") return;
+                    try
+                    {
+                        if (!form.raiseKeyValidated(name)) logic.keyValidated(name);
+                    }
+                    catch (Exception ex)
+                    {
+                        form.parseError(ex);
+                    }
+                };
+                c.TextChanged += delegate { if (!c.Focused) last[name] = c.Text; };
+            }
+            foreach (XmlElement e in root.SelectNodes("event"))
+            {
+                String id = e.GetAttribute("id");
+                if (e.HasAttribute("field"))
+                {
+                    Control c = form.getControl(e.GetAttribute("field"));
+                    if (c == null) continue;
+                    Object before = null;
+                    c.Enter += delegate { before = c.Text; };
+                    EventHandler h = delegate
+                    {
+                        if (c is TextBoxBase && Equals(before, c.Text)) return;
+                        before = c.Text;
+                        try { runEvent(logic, form, id); }
+                        catch (Exception ex) { form.parseError(ex); }
+                    };
+                    if (c is TextBoxBase) c.Validated += h;
+                    else if (c is RadioButton) ((RadioButton)c).CheckedChanged += delegate { if (((RadioButton)c).Checked) h(c, EventArgs.Empty); };
+                    else if (c is CheckBox) ((CheckBox)c).CheckedChanged += h;
+                    else c.TextChanged += h;
+                }
+                else if (e.HasAttribute("grid"))
+                {
+                    BaseGrid g = form.getControl(e.GetAttribute("grid")) as BaseGrid;
+                    if (g == null) continue;
+                    String col = e.GetAttribute("col");
+                    DataGridViewCellEventHandler h = delegate(object s, DataGridViewCellEventArgs ev)
+                    {
+                        if (ev.RowIndex < 0 || ev.ColumnIndex < 0) return;
+                        if (col != "" && g.Columns[ev.ColumnIndex].Name != col) return;
+                        try { runEvent(logic, form, id); }
+                        catch (Exception ex) { form.parseError(ex); }
+                    };
+                    if ("dblclick".Equals(e.GetAttribute("on"))) g.CellDoubleClick += h;
+                    else g.CellEndEdit += h;
+                }
+            }
+        }
+
+        /// <summary>A field changed by a look-up runs its field events.</summary>
+        public void fieldValidated(BaseSimpleLogic logic, BaseForm form, String fieldId)
+        {
+            foreach (XmlElement e in root.SelectNodes("event[@field='" + fieldId + "']"))
+            {
+                runEvent(logic, form, e.GetAttribute("id"));
+            }
+        }
+
+        /// <summary>Runs the event: its script's row into the session and the fields, then its
+        /// verb as Dispatch.</summary>
+        public void runEvent(BaseSimpleLogic logic, BaseForm form, String id)
+        {
+            XmlElement e = (XmlElement)root.SelectSingleNode("event[@id='" + id + "']");
+            if (e == null) return;
+            String script = e.GetAttribute("script");
+            if (script != "")
+            {
+                ArrayList rows = DbUtil.query(getSql(script), logic.lookup);
+                if (rows.Count > 0)
+                {
+                    foreach (DictionaryEntry de in (Hashtable)rows[0])
+                    {
+                        String name = Convert.ToString(de.Key);
+                        logic.setSessionLocalString(name, Convert.ToString(de.Value));
+                        if (form.getControl(name) != null) logic.setFieldString(name, Convert.ToString(de.Value));
+                    }
+                }
+            }
+            if (e.GetAttribute("verb") != "")
+            {
+                form.raiseDispatch(e.GetAttribute("verb"), e.HasAttribute("field") ? e.GetAttribute("field") : e.GetAttribute("grid"));
+            }
+        }
+    }
+}
