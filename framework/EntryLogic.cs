@@ -58,7 +58,6 @@ namespace torrelio
             thisForm.refMode = mode;
             thisForm.entryMode = EntryInf.MODE.NONE;
             clearFields();
-            localSession.Clear();
             setKeyEnabled(true);
             beginEntryNone();
             changeFlg = false;
@@ -122,21 +121,19 @@ namespace torrelio
             return true;
         }
 
-        /// <summary>Runs the header script for the key fields and fills the fields and the
-        /// local session from its row; shows HMSVCOMN_02 when there is none.</summary>
+        /// <summary>Runs the header script with the key fields' values and fills the fields
+        /// and the local session from its row; shows HMSVCOMN_02 when there is none.</summary>
         public Boolean searchHeader()
         {
-            foreach (String key in def.keys)
+            ArrayList rows = DbUtil.query(def.getSql("header"), delegate(String name)
             {
-                setSessionLocalString(key, getFieldString(key));
-            }
-            ArrayList rows = DbUtil.query(def.getSql("header"), lookup);
+                return Array.IndexOf(def.keys, name) >= 0 ? getFieldString(name) : lookup(name);
+            });
             if (rows.Count == 0)
             {
                 MessageUtil.showMessage("HMSVCOMN_02");
                 return false;
             }
-            Boolean was = changeFlg;
             foreach (DictionaryEntry de in (Hashtable)rows[0])
             {
                 String name = getNullString(de.Key);
@@ -204,9 +201,16 @@ namespace torrelio
             String id = thisForm.entryMode == EntryInf.MODE.nkEntry ? "insert" : "update";
             if (def.hasSql(id))
             {
-                updateScript(id);
+                DbUtil.execute(def.getSql(id), fieldLookup);
             }
             return true;
+        }
+
+        /// <summary>The header scripts save the form's data: a field's value comes before the
+        /// session's.</summary>
+        protected object fieldLookup(String name)
+        {
+            return thisForm.getControl(name) != null ? getFieldString(name) : lookup(name);
         }
 
         /// <summary>Runs each grid's row scripts: delete for removed saved rows, insert for new
@@ -250,7 +254,7 @@ namespace torrelio
             beginTran();
             try
             {
-                updateScript("delete");
+                DbUtil.execute(def.getSql("delete"), fieldLookup);
                 if (!deleteCustom())
                 {
                     rollbackTran();
@@ -397,7 +401,7 @@ namespace torrelio
         {
             if (useStoredProc() && def.hasSql("regist"))
             {
-                updateScript("regist");
+                DbUtil.execute(def.getSql("regist"), fieldLookup);
                 return true;
             }
             return base.saveHeader();

@@ -513,15 +513,15 @@ namespace torrelio
             }
         }
 
-        /// <summary>In add mode the grids that may take rows offer a new row at the end.</summary>
+        /// <summary>In add mode the editable grids offer a new row at the end.</summary>
         public void setGridAddMode(Boolean addMode)
         {
             foreach (Control c in allControls(thisForm))
             {
                 BaseGrid g = c as BaseGrid;
-                if (g != null && !g.ReadOnly && def.canAddRows(g.Name))
+                if (g != null)
                 {
-                    g.AllowUserToAddRows = addMode;
+                    g.AllowUserToAddRows = addMode && !g.ReadOnly;
                 }
             }
         }

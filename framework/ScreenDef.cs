@@ -7,7 +7,7 @@ using System.Xml;
 namespace torrelio
 {
     /// <summary>A screen's definition file, sql/SCREEN.xml beside the program: key fields
-    /// (&lt;key field=""/&gt;), named SQL (&lt;sql id=""&gt;), grids (&lt;grid id="" add=""&gt; with
+    /// (&lt;key field=""/&gt;), named SQL (&lt;sql id=""&gt;), grids (&lt;grid id=""&gt; with
     /// &lt;select&gt;, &lt;insert&gt;, &lt;update&gt;, &lt;delete&gt; and &lt;col name="" header="" width=""
     /// kind="text|check|image" readonly="" hidden="" search=""/&gt;) and events (&lt;event id=""
     /// field="" grid="" col="" script="" verb=""/&gt;): a field's event runs when the field
@@ -78,11 +78,6 @@ namespace torrelio
         {
             XmlElement g = grid(id);
             return g != null && (g.SelectSingleNode("insert") != null || g.SelectSingleNode("update") != null);
-        }
-
-        public Boolean canAddRows(String id)
-        {
-            return grid(id) != null && "true".Equals(grid(id).GetAttribute("add"));
         }
 
         /// <summary>Replaces the designer's placeholder columns with the defined ones, and
