@@ -48,5 +48,61 @@ namespace torrelio.Tests
                 f.Close();
             });
         }
+
+        /// <summary>F5 filters the list by code and name, F6 clears the filter fields, and a
+        /// double click on a row loads that product.</summary>
+        [Fact]
+        public void FilterAndLoadFromList()
+        {
+            Ui.run(delegate
+            {
+                Db.exec("insert into m_hin (hin_cd, hin_nm, hin_rnm) values ('F100', '甲', 'あか'), ('F200', '乙', 'あお'), ('G300', '丙', 'あか')");
+                Form f = Ui.open<Form>("BASV1011");
+                Ui.press(f, "btnF04");
+                Ui.type(f, "shin_cd", "F");
+                Ui.press(f, "btnF05");
+                Assert.Equal(new[] { "F100", "F200" }, Ui.column(f, "grdList", "hin_cd").ToArray());
+                Ui.type(f, "shin_cd", "");
+                Ui.type(f, "shin_rnm", "あか");
+                Ui.press(f, "btnF05");
+                Assert.Equal(new[] { "F100", "G300" }, Ui.column(f, "grdList", "hin_cd").ToArray());
+                Ui.press(f, "btnF06");
+                Assert.Equal("", Ui.find(f, "shin_rnm").Text);
+
+                BaseGrid grid = (BaseGrid)Ui.find(f, "grdList");
+                int row = Ui.column(f, "grdList", "hin_cd").IndexOf("G300");
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+                Ui.pump();
+                Assert.Equal("G300", Ui.find(f, "hin_cd").Text);
+                Assert.Equal("丙", Ui.find(f, "hin_nm").Text);
+                Assert.Equal("修正", Ui.find(f, "mode_disp").Text);
+                f.Close();
+            });
+        }
+
+        /// <summary>A user with login_auth 0 finds F1 to F4 disabled.</summary>
+        [Fact]
+        public void GeneralUserCannotSave()
+        {
+            Ui.run(delegate
+            {
+                SessionUtil.signIn("user0");
+                try
+                {
+                    Form f = Ui.open<Form>("BASV1011");
+                    foreach (String b in new[] { "btnF01", "btnF03", "btnF04" })
+                    {
+                        Assert.False(Ui.find(f, b).Enabled, b);
+                    }
+                    Assert.True(Ui.find(f, "btnF12").Enabled);
+                    f.Close();
+                }
+                finally
+                {
+                    SessionUtil.signIn("admin");
+                }
+            });
+        }
     }
 }

@@ -1,0 +1,51 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Xunit;
+
+namespace torrelio.Tests
+{
+    /// <summary>The framework rules the jobs rest on.</summary>
+    public class FrameworkTests
+    {
+        /// <summary>":name" binds from the look-up ("" as NULL), while "::" casts, quoted text
+        /// and "{name}" fragments are left to their own rules.</summary>
+        [Fact]
+        public void ParametersBindByName()
+        {
+            Ui.run(delegate
+            {
+                Hashtable values = new Hashtable();
+                values["a"] = "12";
+                values["b"] = "";
+                values["lim"] = " limit 1";
+                ArrayList rows = DbUtil.query(
+                    "select :a::int + 1 as n, cast(:b as varchar) is null as b_null, 'x:y' as q from generate_series(1, 3) {lim}",
+                    delegate(String n) { return values[n]; });
+                Assert.Single(rows);
+                Hashtable row = (Hashtable)rows[0];
+                Assert.Equal("13", row["n"]);
+                Assert.Equal("1", row["b_null"]);
+                Assert.Equal("x:y", row["q"]);
+            });
+        }
+
+        /// <summary>Closing with unsaved user changes asks first; Cancel keeps the screen.</summary>
+        [Fact]
+        public void ClosingAsksBeforeChangesAreLost()
+        {
+            Ui.run(delegate
+            {
+                Form f = Ui.open<Form>("BASV1011");
+                Ui.type(f, "hin_nm", "未保存");
+                Ui.messages.Clear();
+                Ui.answers.Enqueue(DialogResult.Cancel);
+                Ui.press(f, "btnF12");
+                Assert.Equal(new[] { "HMSVCOMN_04" }, Ui.messages.ToArray());
+                Assert.True(f.Visible);
+                Ui.press(f, "btnF12");
+                Assert.False(f.Visible);
+            });
+        }
+    }
+}
