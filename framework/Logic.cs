@@ -100,10 +100,6 @@ namespace torrelio
                 if (t != null && !t.StaticMode)
                 {
                     t.Text = t.DefaultValue ?? "";
-                    if (t.NameObject is BaseTextBox && ((BaseTextBox)t.NameObject).StaticMode)
-                    {
-                        t.NameObject.Text = "";
-                    }
                 }
                 BaseComboBox cb = c as BaseComboBox;
                 if (cb != null && !cb.StaticMode && !String.IsNullOrEmpty(cb.CodeKbn))
@@ -170,12 +166,7 @@ namespace torrelio
             if (c is BaseComboBox) ((BaseComboBox)c).Value = value;
             else if (c is CheckBox) ((CheckBox)c).Checked = "1".Equals(value) || "True".Equals(value);
             else if (c is RadioButton) ((RadioButton)c).Checked = "1".Equals(value);
-            else
-            {
-                c.Text = value;
-                BaseTextBox t = c as BaseTextBox;
-                if (t != null) t.showCodeName();
-            }
+            else c.Text = value;
         }
 
         public void setFieldEnabled(String fId, Boolean enabled)
