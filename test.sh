@@ -7,4 +7,4 @@ dotnet build BASV1010.slnx -v q -nologo
 db/setup.sh >/dev/null
 export MONO_IOMAP=all
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-flock /tmp/test.lock xvfb-run -a -s "-screen 0 1400x1000x24" mono "$runner" bin/BASV1010.Tests.dll -parallel none "$@"
+xvfb-run -a -s "-screen 0 1400x1000x24" mono "$runner" bin/BASV1010.Tests.dll -parallel none "$@"
