@@ -122,6 +122,21 @@ namespace torrelio
             XmlElement ge = grid(g.Name);
             if (ge == null || !hasGridSave(g.Name)) return;
             XmlNode ins = ge.SelectSingleNode("insert"), upd = ge.SelectSingleNode("update"), del = ge.SelectSingleNode("delete");
+            // New rows take the next number of the grid's sequence column (SeqFlgId).
+            Boolean seq = !String.IsNullOrEmpty(g.SeqFlgId) && g.Columns.Contains(g.SeqFlgId);
+            decimal next = 0, n;
+            foreach (DataGridViewRow row in g.Rows)
+            {
+                if (seq && !row.IsNewRow && decimal.TryParse(g.getCellString(row.Cells[g.SeqFlgId].Value), out n) && n > next) next = n;
+            }
+            foreach (DataGridViewRow row in g.Rows)
+            {
+                if (seq && !row.IsNewRow && row.Visible && g.getCellString(row.Cells[g.SeqFlgId].Value) == "")
+                {
+                    next++;
+                    row.Cells[g.SeqFlgId].Value = next.ToString();
+                }
+            }
             foreach (DataGridViewRow row in g.Rows)
             {
                 if (row.IsNewRow) continue;
