@@ -332,3 +332,31 @@ INSERT INTO m_message (msg_id, msg_kind, msg_text) VALUES
  ('BASV1016_01', 'W', 'カラーコードが入力されていません。'),
  -- BASV1018 customer designation
  ('WAR_0016',    'W', '{0}は登録されていません。');
+
+-- ---------------------------------------------------------------------
+-- Sizes of the BASV1010 size grid (seisan-grp): 21.00 .. 26.00 by 0.50
+-- (settingForm colours these values)
+-- ---------------------------------------------------------------------
+INSERT INTO m_size (link_size, seq_no)
+SELECT 21 + (n - 1) * 0.5, n FROM generate_series(1, 11) AS n;
+
+-- ---------------------------------------------------------------------
+-- issue 7: BASV1016 specification sheet: the rows a new sheet starts with
+--   1016K processes (grdList_k): koumoku1 '1' = required (ticked, the tick cannot be changed)
+--   1016P wholesale price classes (grdList_p, 下代)
+--   (the sizes come from m_size)
+-- ---------------------------------------------------------------------
+INSERT INTO m_code (code_kbn, code, name, sort_no) VALUES
+ ('00', '1016K', '仕様書工程',     1016),
+ ('00', '1016P', '仕様書下代区分', 1017);
+
+INSERT INTO m_code (code_kbn, code, name, han_name, koumoku1, sort_no) VALUES
+ ('1016K', '10', '裁断',     '裁断',   '1', 1),
+ ('1016K', '20', '縫製',     '縫製',   '1', 2),
+ ('1016K', '30', '刺繍',     '刺繍',   '0', 3),
+ ('1016K', '40', 'プリント', 'プリント', '0', 4),
+ ('1016K', '50', '検品',     '検品',   '1', 5),
+ ('1016K', '60', '包装',     '包装',   '0', 6),
+ ('1016P', '1',  '標準下代',   '標準',   NULL, 1),
+ ('1016P', '2',  '量販店下代', '量販店', NULL, 2),
+ ('1016P', '3',  '専門店下代', '専門店', NULL, 3);

@@ -180,6 +180,7 @@ namespace torrelio
                 {
                     link.showCodeName();
                 }
+                BaseForm.raiseFieldChanged(LinkObject);
                 LinkObject.Focus();
             }
         }
@@ -234,6 +235,7 @@ namespace torrelio
                 if (dlg.ShowDialog(FindForm()) == DialogResult.OK)
                 {
                     target.Text = cal.SelectionStart.ToString("yyyy/MM/dd");
+                    BaseForm.raiseFieldChanged(target);
                 }
             }
         }

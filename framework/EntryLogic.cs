@@ -215,7 +215,7 @@ namespace torrelio
 
         /// <summary>Runs each grid's row scripts: delete for removed saved rows, insert for new
         /// rows, update for changed ones.</summary>
-        protected Boolean saveGrids()
+        protected virtual Boolean saveGrids()
         {
             foreach (String id in def.gridIds())
             {
@@ -397,14 +397,23 @@ namespace torrelio
             return true;
         }
 
+        /// <summary>With useStoredProc the "regist" script saves the screen from its work tables:
+        /// the grids' row scripts write their rows there first, then the script runs.</summary>
         protected override Boolean saveHeader()
         {
             if (useStoredProc() && def.hasSql("regist"))
             {
+                base.saveGrids();
                 DbUtil.execute(def.getSql("regist"), fieldLookup);
                 return true;
             }
             return base.saveHeader();
+        }
+
+        /// <summary>With useStoredProc the grids were saved before the "regist" script.</summary>
+        protected override Boolean saveGrids()
+        {
+            return useStoredProc() && def.hasSql("regist") ? true : base.saveGrids();
         }
 
         public override Boolean delete(Boolean confirm, Boolean showDone)

@@ -191,6 +191,21 @@ namespace torrelio
             }
         }
 
+        /// <summary>Runs the field events of a field that a button changed.</summary>
+        public static void raiseFieldChanged(Control c)
+        {
+            BaseForm f = c.FindForm() as BaseForm;
+            if (f == null || f.logic == null) return;
+            try
+            {
+                f.logic.fieldChanged(c.Name);
+            }
+            catch (Exception ex)
+            {
+                f.parseError(ex);
+            }
+        }
+
         /// <summary>Raises KeyValidated; true when the screen handles it.</summary>
         public Boolean raiseKeyValidated(String fieldId)
         {
@@ -286,12 +301,11 @@ namespace torrelio
             mode_disp.ReadOnly = true;
             mode_disp.StaticMode = true;
             mode_disp.TabStop = false;
-            mode_disp.Location = new Point(1090, 4);
-            mode_disp.Size = new Size(60, 19);
-            mode_disp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            btnCreate = modeButton("btnCreate", "新規", 860);
-            btnUpdate = modeButton("btnUpdate", "修正", 935);
-            btnCopy = modeButton("btnCopy", "複写", 1010);
+            mode_disp.Location = new Point(4, 4);
+            mode_disp.Size = new Size(48, 19);
+            btnCreate = modeButton("btnCreate", "新規", 56);
+            btnUpdate = modeButton("btnUpdate", "修正", 108);
+            btnCopy = modeButton("btnCopy", "複写", 160);
             btnCreate.Click += delegate { run(delegate { ((RegistMainteLogic)logic).modeRef(EntryInf.REFMODE.MODE_INSERT); }); };
             btnUpdate.Click += delegate { run(delegate { ((RegistMainteLogic)logic).modeRef(EntryInf.REFMODE.MODE_UPDATE); }); };
             btnCopy.Click += delegate { run(delegate { ((RegistMainteLogic)logic).modeRef(EntryInf.REFMODE.MODE_COPY); }); };
@@ -322,8 +336,7 @@ namespace torrelio
             b.Text = text;
             b.TabStop = false;
             b.Location = new Point(x, 2);
-            b.Size = new Size(70, 23);
-            b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            b.Size = new Size(50, 23);
             return b;
         }
 

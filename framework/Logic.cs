@@ -420,6 +420,7 @@ namespace torrelio
             {
                 loading = was;
             }
+            def.gridSearched(this, thisForm, gridId);
         }
 
         public void searchGrids(Boolean clear)
@@ -597,10 +598,18 @@ namespace torrelio
                 g.Rows.Insert(row.Index, 1);
                 row = g.Rows[row.Index - 1];
             }
+            // Columns with from="" take the chosen values of those names; the other values go to
+            // the columns of their own name, but not the search list's row-state columns.
+            Hashtable from = def.searchFrom(fieldId);
             foreach (DictionaryEntry de in chosen)
             {
                 String col = getNullString(de.Key);
+                if (col == g.RecFlgId || col == g.ChgFlgId || from.ContainsValue(col)) continue;
                 if (g.Columns.Contains(col)) row.Cells[col].Value = getNullString(de.Value);
+            }
+            foreach (DictionaryEntry de in from)
+            {
+                if (chosen.ContainsKey(de.Value)) row.Cells[(String)de.Key].Value = getNullString(chosen[de.Value]);
             }
             g.markChanged(row);
             changeFlg = true;
@@ -628,6 +637,12 @@ namespace torrelio
         /// <summary>What the key field's validation does when the screen does not handle it.</summary>
         internal virtual void keyValidated(String fieldId)
         {
+        }
+
+        /// <summary>Runs the events of a field that a list or calendar button changed.</summary>
+        internal void fieldChanged(String fieldId)
+        {
+            def.fieldValidated(this, thisForm, fieldId);
         }
 
         /// <summary>Runs the screen's event definition of that id.</summary>

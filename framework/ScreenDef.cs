@@ -9,10 +9,10 @@ namespace torrelio
     /// <summary>A screen's definition file, sql/SCREEN.xml beside the program: key fields
     /// (&lt;key field=""/&gt;), named SQL (&lt;sql id=""&gt;), grids (&lt;grid id=""&gt; with
     /// &lt;select&gt;, &lt;insert&gt;, &lt;update&gt;, &lt;delete&gt; and &lt;col name="" header="" width=""
-    /// kind="text|check|image" readonly="" hidden="" search=""/&gt;) and events (&lt;event id=""
+    /// kind="text|check|image" readonly="" hidden="" search="" from=""/&gt;) and events (&lt;event id=""
     /// field="" grid="" col="" script="" verb=""/&gt;): a field's event runs when the field
     /// is validated with a changed value, a grid's when a cell of col changes or is double
-    /// clicked (on="dblclick"); the script's row goes into the session and the same-named
+    /// clicked (on="dblclick") or after it was searched (on="search"); the script's row goes into the session and the same-named
     /// fields, then the verb is raised as Dispatch.</summary>
     public class ScreenDef
     {
@@ -74,6 +74,17 @@ namespace torrelio
             return grid(id).SelectSingleNode("select").InnerText;
         }
 
+        /// <summary>The grid's columns filled from a look-up's chosen row under another name
+        /// (&lt;col from=""/&gt;): column name to the chosen value's name.</summary>
+        public Hashtable searchFrom(String id)
+        {
+            Hashtable map = new Hashtable();
+            XmlElement g = grid(id);
+            if (g == null) return map;
+            foreach (XmlElement c in g.SelectNodes("col[@from]")) map[c.GetAttribute("name")] = c.GetAttribute("from");
+            return map;
+        }
+
         public Boolean hasGridSave(String id)
         {
             XmlElement g = grid(id);
@@ -87,6 +98,7 @@ namespace torrelio
             XmlElement ge = grid(g.Name);
             if (ge == null) return;
             g.AutoGenerateColumns = false;
+            g.CurrentCell = null;
             g.Columns.Clear();
             foreach (XmlElement c in ge.SelectNodes("col"))
             {
@@ -217,8 +229,17 @@ namespace torrelio
                         catch (Exception ex) { form.parseError(ex); }
                     };
                     if ("dblclick".Equals(e.GetAttribute("on"))) g.CellDoubleClick += h;
-                    else g.CellEndEdit += h;
+                    else if (!"search".Equals(e.GetAttribute("on"))) g.CellEndEdit += h;
                 }
+            }
+        }
+
+        /// <summary>A grid's on="search" events run after it was searched.</summary>
+        public void gridSearched(BaseSimpleLogic logic, BaseForm form, String gridId)
+        {
+            foreach (XmlElement e in root.SelectNodes("event[@grid='" + gridId + "' and @on='search']"))
+            {
+                runEvent(logic, form, e.GetAttribute("id"));
             }
         }
 
@@ -240,7 +261,11 @@ namespace torrelio
             String script = e.GetAttribute("script");
             if (script != "")
             {
-                ArrayList rows = DbUtil.query(getSql(script), logic.lookup);
+                String field = e.GetAttribute("field");
+                ArrayList rows = DbUtil.query(getSql(script), delegate(String n)
+                {
+                    return n == field ? logic.getFieldString(n) : logic.lookup(n);
+                });
                 if (rows.Count > 0)
                 {
                     foreach (DictionaryEntry de in (Hashtable)rows[0])

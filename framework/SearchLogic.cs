@@ -33,9 +33,21 @@ namespace torrelio
 
         #endregion
 
+        /// <summary>A search screen offers no new row until the screen asks for one
+        /// (setGridAddMode); a grid column named like a key field is the rows' key.</summary>
         public override void init()
         {
             base.init();
+            setGridAddMode(false);
+            foreach (String id in def.gridIds())
+            {
+                BaseGrid g = getGrid(id);
+                if (g == null) continue;
+                foreach (String key in def.keys)
+                {
+                    if (g.Columns.Contains(key)) g.keyColumns.Add(key);
+                }
+            }
             initCustom();
         }
 
@@ -73,13 +85,16 @@ namespace torrelio
         }
 
         /// <summary>Saves the list rows: confirmation, then in one transaction
-        /// updateBeforeCustom, each grid's row scripts and updateCustom.</summary>
+        /// updateBeforeCustom, each grid's row scripts and updateCustom. Afterwards the rows
+        /// count as saved, and the values the hooks put into the local session (the row being
+        /// deleted, the user) are gone again, so the next search binds the fields.</summary>
         public Boolean registEx(Boolean noCheck, Boolean confirm, Boolean showDone)
         {
             if (confirm && MessageUtil.showMessage("HMSVCOMN_07") != DialogResult.OK)
             {
                 return false;
             }
+            Hashtable before = (Hashtable)localSession.Clone();
             beginTran();
             try
             {
@@ -105,6 +120,15 @@ namespace torrelio
                 rollbackTran();
                 throw;
             }
+            finally
+            {
+                localSession = before;
+            }
+            foreach (String id in def.gridIds())
+            {
+                BaseGrid g = getGrid(id);
+                if (g != null && def.hasGridSave(id)) g.markSaved();
+            }
             changeFlg = false;
             if (showDone)
             {
@@ -114,19 +138,24 @@ namespace torrelio
         }
 
         /// <summary>Runs the script once for each ticked row of the grid ("checkbox" column),
-        /// after updateBeforeChecked, in one transaction.</summary>
+        /// after updateBeforeChecked, in one transaction; false from the hook saves nothing.</summary>
         public Boolean registChecked(String scriptId)
         {
             beginTran();
             try
             {
+                if (!updateBeforeChecked())
+                {
+                    rollbackTran();
+                    return false;
+                }
                 foreach (Control c in allControls(thisForm))
                 {
                     BaseGrid g = c as BaseGrid;
                     if (g == null || !g.Columns.Contains(g.CheckboxId ?? "checkbox")) continue;
                     foreach (DataGridViewRow row in g.Rows)
                     {
-                        if (row.IsNewRow || !g.getCellChecked(row.Cells[g.CheckboxId ?? "checkbox"].Value)) continue;
+                        if (row.IsNewRow || !row.Visible || !g.getCellChecked(row.Cells[g.CheckboxId ?? "checkbox"].Value)) continue;
                         DbUtil.execute(def.getSql(scriptId), rowLookup(row));
                     }
                 }
@@ -150,7 +179,7 @@ namespace torrelio
                 if (g == null || !g.Columns.Contains(g.CheckboxId ?? "checkbox")) continue;
                 foreach (DataGridViewRow row in g.Rows)
                 {
-                    if (row.IsNewRow) continue;
+                    if (row.IsNewRow || !row.Visible) continue;
                     row.Cells[g.CheckboxId ?? "checkbox"].Value = check;
                     g.markChanged(row);
                 }
