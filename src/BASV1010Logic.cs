@@ -188,7 +188,7 @@ namespace torrelio
             intoHaiso = "1".Equals(CodeUtil.getName("99", "uri-haiso"));
 
             //2012/6/27リースバック
-            setFieldVisible("KJ_BIKO2_gro", "1".Equals(CodeUtil.getName("99", "K-set-mod")));
+            setFieldVisible("sir_kJ_gro", "1".Equals(CodeUtil.getName("99", "K-set-mod")));
 
             TabControl tab_main = (TabControl)thisForm.getControl("tab_main");
             TabControl hin_rireki = (TabControl)thisForm.getControl("hin_rireki");
@@ -304,8 +304,7 @@ namespace torrelio
             else
             {
             }
-            // seisanGrp is still false here because it is first read in settingForm, so the size
-            // tab is always removed during init.
+            seisanGrp = "1".Equals(CodeUtil.getName("99", "seisan-grp"));
             if (!seisanGrp)
             {
                 tab_main.TabPages.Remove((TabPage)thisForm.getControl("tabSize"));

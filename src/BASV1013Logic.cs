@@ -180,11 +180,9 @@ namespace torrelio
         {
             if(this.saveForm.refMode ==  EntryInf.REFMODE.REMOVE)
             {
-                // These store the key names themselves, not the field contents, before the delete
-                // script runs.
-                setSessionLocalString("hin_cd", "hin_cd");
-                setSessionLocalString("sir_cd", "sir_cd");
-                setSessionLocalString("row_no", "row_no");
+                setSessionLocalString("hin_cd", getFieldString("hin_cd"));
+                setSessionLocalString("sir_cd", getFieldString("sir_cd"));
+                setSessionLocalString("row_no", getFieldString("row_no"));
                 // A failed delete returns false before the costs are recalculated, so cost fields
                 // change only after a successful delete.
                 if (!this.updateScript("doDelete"))

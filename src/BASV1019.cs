@@ -97,6 +97,14 @@ namespace torrelio
         /// <param name="e">イベント</param>
         private void btnF01_Click(object sender, EventArgs e)
         {
+            try
+            {
+                this.logic.regist();
+            }
+            catch (Exception ex)
+            {
+                this.parseError(ex);
+            }
         }
         #endregion
 
