@@ -47,6 +47,19 @@ namespace torrelio
             preInitCustom();
             base.init();
             initCustom();
+            startEntry();
+        }
+
+        /// <summary>A screen opened with its key fields handed in loads that row for update.</summary>
+        protected virtual void startEntry()
+        {
+            if (thisForm.initValues == null || def.keys.Length == 0) return;
+            foreach (String key in def.keys)
+            {
+                if (String.IsNullOrEmpty(getNullString(thisForm.initValues[key]))) return;
+            }
+            thisForm.refMode = EntryInf.REFMODE.MODE_UPDATE;
+            search();
         }
 
         #region modes
@@ -300,9 +313,9 @@ namespace torrelio
             return checkPrepareSaveCustom();
         }
 
-        public override void init()
+        /// <summary>The screen starts in new entry.</summary>
+        protected override void startEntry()
         {
-            base.init();
             modeRef(EntryInf.REFMODE.MODE_INSERT);
         }
 

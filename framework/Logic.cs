@@ -551,15 +551,22 @@ namespace torrelio
 
         #endregion
 
-        /// <summary>Gives the screen a session id of its own for its work tables.</summary>
+        /// <summary>Gives the screen a session id of its own (s_id) for its work tables.</summary>
         public void createSession()
         {
-            throw new NotImplementedException("issue 6: BASV1017 work copy per session");
+            ArrayList rows = DbUtil.query("select nextval('s_id_seq') as s_id", lookup);
+            setSessionLocalString("s_id", getNullString(((Hashtable)rows[0])["s_id"]));
         }
 
+        /// <summary>Puts the screen into input: the fields handed in by the caller are locked,
+        /// the lists take new rows.</summary>
         public void setInput()
         {
-            throw new NotImplementedException("issue 6: BASV1017 input state");
+            if (thisForm.initValues != null)
+            {
+                foreach (DictionaryEntry de in thisForm.initValues) setFieldEnabled(getNullString(de.Key), false);
+            }
+            setGridAddMode(true);
         }
 
         #region look-ups and screens

@@ -960,7 +960,7 @@ namespace torrelio
             {
                 initValues.Add("sir_cd", data_ary[0]);
                 initValues.Add("row_no", data_ary[1]);
-                dForm.isNew = true;
+                dForm.isNew = isNew;
             }
 
             dForm.initValues = initValues;

@@ -67,6 +67,7 @@ namespace torrelio
 
             // 削除ボタン
             this.setFieldVisible("btnSF10",!(this.saveForm.isNew));
+            this.setFieldVisible("btn_Calc", true);
             // 権限情報取得
             SessionUtil util = new SessionUtil();
             string login_auth = util.getString("login_auth");
