@@ -56,6 +56,11 @@ namespace torrelio
                             ((CheckBox)c).CheckedChanged += delegate { if (!loading && field.Focused) changeFlg = true; };
                         }
                     }
+                    if (c is RadioButton)
+                    {
+                        Control field = c;
+                        ((RadioButton)c).CheckedChanged += delegate { if (!loading && field.Focused) changeFlg = true; };
+                    }
                 }
                 clearFields();
                 copyInitValues();
@@ -414,6 +419,9 @@ namespace torrelio
                 {
                     g.addDataRow(row);
                 }
+                // A grid that edits on enter may have begun editing a row before its values were
+                // filled in: the edit shows them (else it would put the empty text back).
+                if (g.IsCurrentCellInEditMode) g.RefreshEdit();
                 g.updateCount();
             }
             finally
@@ -618,6 +626,8 @@ namespace torrelio
             {
                 if (chosen.ContainsKey(de.Value)) row.Cells[(String)de.Key].Value = getNullString(chosen[de.Value]);
             }
+            // A cell being edited shows the chosen value (its edit would put the old text back).
+            if (g.IsCurrentCellInEditMode) g.RefreshEdit();
             g.markChanged(row);
             changeFlg = true;
             if (!String.IsNullOrEmpty(eventId)) checkFormEvent(eventId);

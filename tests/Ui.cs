@@ -95,6 +95,26 @@ namespace torrelio.Tests
             }
         }
 
+        /// <summary>Answers the next file dialog with the file: its "File name:" box, then Open.</summary>
+        public static void chooseFile(String path)
+        {
+            dialogs.Enqueue(delegate(Form d)
+            {
+                Button open = null;
+                Control label = null;
+                foreach (Control c in d.Controls)
+                {
+                    if (c is Label && c.Text == "File name:") label = c;
+                    if (c is Button && c.Text == "Open") open = (Button)c;
+                }
+                foreach (Control c in d.Controls)
+                {
+                    if (c is ComboBox && Math.Abs(c.Top - label.Top) < 8) c.Text = path;
+                }
+                open.PerformClick();
+            });
+        }
+
         /// <summary>Opens a screen as the start does and lets it load.</summary>
         public static T open<T>(String screenId, Hashtable initValues = null) where T : Form
         {
