@@ -61,5 +61,25 @@ namespace torrelio.Tests
                 f.Close();
             });
         }
+
+        /// <summary>F8 is shown only to a user with the BASV1050 right.</summary>
+        [Fact]
+        public void SetCompositionNeedsTheRight()
+        {
+            Ui.run(delegate
+            {
+                SessionUtil.signIn("user0");
+                try
+                {
+                    Form f = Ui.open<Form>("BASV1010");
+                    Assert.False(Ui.find(f, "btnF08").Visible);
+                    f.Close();
+                }
+                finally
+                {
+                    SessionUtil.signIn("admin");
+                }
+            });
+        }
     }
 }

@@ -67,6 +67,11 @@ namespace torrelio.Tests
                 Ui.press(f, "btnF01");
                 Assert.Equal("", Db.scalar("select coalesce(dhin_cd, '') from m_hin where hin_cd = 'C100'"));
                 Assert.Equal(new[] { "C200" }, Ui.column(f, "grdList", "hin_cd").ToArray());
+                String opened = null;
+                Ui.dialogs.Enqueue(delegate(Form d) { opened = d.Name + ":" + ((BaseForm)d).logic.getFieldString("hin_cd"); d.Close(); });
+                grid.CurrentCell = grid.Rows[0].Cells["hin_cd"];
+                Ui.press(f, "btnF06");
+                Assert.Equal("BASV1018:C200", opened);
                 Assert.DoesNotContain("HMSVCOMN_99", Ui.messages);
                 f.Close();
                 Assert.Equal("0", Db.scalar("select count(*) from w_hin_atch"));
