@@ -241,7 +241,6 @@ namespace torrelio
             this.btnF01.TabStop = false;
             this.btnF01.Text = "F1:更新実行";
             this.btnF01.UseVisualStyleBackColor = false;
-            this.btnF01.Visible = false;
             this.btnF01.Click += new System.EventHandler(this.btnF01_Click);
             // 
             // baseLabel11
