@@ -421,7 +421,7 @@ namespace torrelio
                 }
                 // A grid that edits on enter may have begun editing a row before its values were
                 // filled in: the edit shows them (else it would put the empty text back).
-                if (g.IsCurrentCellInEditMode) g.RefreshEdit();
+                g.refreshEdit();
                 g.updateCount();
             }
             finally
@@ -472,6 +472,7 @@ namespace torrelio
             BaseGrid g = getGrid(gridId);
             if (g == null || g.CurrentRow == null || g.CurrentRow.IsNewRow || !g.Columns.Contains(col)) return;
             g.CurrentRow.Cells[col].Value = value;
+            g.refreshEdit();
             g.markChanged(g.CurrentRow);
         }
 
@@ -627,7 +628,7 @@ namespace torrelio
                 if (chosen.ContainsKey(de.Value)) row.Cells[(String)de.Key].Value = getNullString(chosen[de.Value]);
             }
             // A cell being edited shows the chosen value (its edit would put the old text back).
-            if (g.IsCurrentCellInEditMode) g.RefreshEdit();
+            g.refreshEdit();
             g.markChanged(row);
             changeFlg = true;
             if (!String.IsNullOrEmpty(eventId)) checkFormEvent(eventId);

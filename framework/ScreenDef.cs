@@ -17,6 +17,8 @@ namespace torrelio
     public class ScreenDef
     {
         private XmlElement root;
+        /// <summary>The key fields' values last validated, by field.</summary>
+        private Hashtable lastKeys = new Hashtable();
         public String[] keys = new String[0];
 
         public static ScreenDef load(String screenId)
@@ -96,7 +98,11 @@ namespace torrelio
         public void buildColumns(BaseGrid g)
         {
             XmlElement ge = grid(g.Name);
-            if (ge == null) return;
+            if (ge == null)
+            {
+                g.columnsDefined = true;
+                return;
+            }
             g.AutoGenerateColumns = false;
             g.CurrentCell = null;
             g.Columns.Clear();
@@ -126,6 +132,7 @@ namespace torrelio
                     g.Columns.Add(col);
                 }
             }
+            g.columnsDefined = true;
         }
 
         /// <summary>Saves the grid's rows with its scripts; each row's cells are bound first.</summary>
@@ -173,7 +180,7 @@ namespace torrelio
         /// <summary>Hooks the key fields and the field and grid events of the screen.</summary>
         public void hookEvents(BaseSimpleLogic logic, BaseForm form)
         {
-            Hashtable last = new Hashtable();
+            Hashtable last = lastKeys;
             foreach (String key in keys)
             {
                 Control c = form.getControl(key);
@@ -225,8 +232,24 @@ namespace torrelio
                     {
                         if (ev.RowIndex < 0 || ev.ColumnIndex < 0) return;
                         if (col != "" && g.Columns[ev.ColumnIndex].Name != col) return;
-                        try { runEvent(logic, form, id); }
-                        catch (Exception ex) { form.parseError(ex); }
+                        MethodInvoker run = delegate
+                        {
+                            try { runEvent(logic, form, id); }
+                            catch (Exception ex) { form.parseError(ex); }
+                        };
+                        // Mono ends the edit of the new row before the value is in the cell and the
+                        // row added (the new row then being current): the event runs once that is
+                        // done, with the edited row current again.
+                        if (g.Rows[ev.RowIndex].IsNewRow && form.IsHandleCreated)
+                        {
+                            int r = ev.RowIndex, ci = ev.ColumnIndex;
+                            form.BeginInvoke((MethodInvoker)delegate
+                            {
+                                g.restoreCurrentCell(r, ci);
+                                run();
+                            });
+                        }
+                        else run();
                     };
                     if ("dblclick".Equals(e.GetAttribute("on"))) g.CellDoubleClick += h;
                     else if (!"search".Equals(e.GetAttribute("on"))) g.CellEndEdit += h;
@@ -243,9 +266,16 @@ namespace torrelio
             }
         }
 
-        /// <summary>A field changed by a look-up runs its field events.</summary>
+        /// <summary>A field changed by a look-up runs its field events; a key field is first
+        /// validated as a typed one is (the screen loads the chosen key).</summary>
         public void fieldValidated(BaseSimpleLogic logic, BaseForm form, String fieldId)
         {
+            Control key = Array.IndexOf(keys, fieldId) >= 0 ? form.getControl(fieldId) : null;
+            if (key != null)
+            {
+                lastKeys[fieldId] = key.Text;
+                if (key.Text != "" && !form.raiseKeyValidated(fieldId)) logic.keyValidated(fieldId);
+            }
             foreach (XmlElement e in root.SelectNodes("event[@field='" + fieldId + "']"))
             {
                 runEvent(logic, form, e.GetAttribute("id"));

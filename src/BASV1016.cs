@@ -315,6 +315,7 @@ namespace torrelio
         {
             try
             {
+                ((BaseSimpleLogic)this.logic).searchItem(e.ObjectId, e.SearchId);
             }
             catch (System.Exception ex)
             {
