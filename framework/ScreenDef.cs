@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
@@ -106,6 +107,10 @@ namespace torrelio
             g.AutoGenerateColumns = false;
             g.CurrentCell = null;
             g.Columns.Clear();
+            // The designers' Japanese fonts are drawn with a taller substitute here; a row lower
+            // than that shows no text, so the rows are made tall enough for it.
+            Font font = g.RowTemplate.DefaultCellStyle.Font ?? g.DefaultCellStyle.Font ?? g.Font;
+            g.RowTemplate.Height = Math.Max(g.RowTemplate.Height, font.Height * 3 / 2 + 2);
             foreach (XmlElement c in ge.SelectNodes("col"))
             {
                 String kind = c.GetAttribute("kind");
