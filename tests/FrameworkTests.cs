@@ -47,5 +47,46 @@ namespace torrelio.Tests
                 Assert.False(f.Visible);
             });
         }
+
+        /// <summary>A typed code shows its code-master name; the list button puts the chosen
+        /// code and its name in.</summary>
+        [Fact]
+        public void CodeFieldsShowTheirNames()
+        {
+            Ui.run(delegate
+            {
+                Form f = Ui.open<Form>("BASV1012");
+                String code = (String)((DictionaryEntry)CodeUtil.getList("14")[1]).Key;
+                Ui.type(f, "cat_cd", code);
+                Assert.Equal(CodeUtil.getName("14", code), Ui.find(f, "dcat_nm").Text);
+                Ui.dialogs.Enqueue(delegate(Form d)
+                {
+                    ((CodeListDialog)d).list.SelectedIndex = 0;
+                    d.DialogResult = DialogResult.OK;
+                });
+                Ui.press(f, "codeListButton4");
+                String first = (String)((DictionaryEntry)CodeUtil.getList("14")[0]).Key;
+                Assert.Equal(first, Ui.find(f, "cat_cd").Text);
+                Assert.Equal(CodeUtil.getName("14", first), Ui.find(f, "dcat_nm").Text);
+                f.Close();
+            });
+        }
+
+        /// <summary>A function key presses the visible button of its name; Shift picks the SF one.</summary>
+        [Fact]
+        public void FunctionKeysPressTheirButtons()
+        {
+            Ui.run(delegate
+            {
+                Form f = Ui.open<Form>("BASV1011");
+                System.Reflection.MethodInfo key = typeof(Control).GetMethod("OnKeyDown",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                key.Invoke(f, new object[] { new KeyEventArgs(Keys.F4) });
+                Assert.Equal("修正", Ui.find(f, "mode_disp").Text);
+                key.Invoke(f, new object[] { new KeyEventArgs(Keys.F4 | Keys.Shift) });
+                Assert.Equal("削除", Ui.find(f, "mode_disp").Text);
+                f.Close();
+            });
+        }
     }
 }
