@@ -95,7 +95,7 @@ namespace torrelio
         public EntryInf.REFMODE refMode = EntryInf.REFMODE.NONE;
         /// <summary>Set when a row was chosen on a search screen.</summary>
         public Boolean IsSelected = false;
-        /// <summary>Asks before unsaved changes are lost on closing.</summary>
+        /// <summary>Designer setting of a screen that keeps changes (BASV1014 asks itself on closing).</summary>
         public Boolean ShowChange { get; set; }
 
         private String lastObject = "";
@@ -242,11 +242,6 @@ namespace torrelio
                 }
             }
             base.OnKeyDown(e);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            base.Dispose(disposing);
         }
     }
 

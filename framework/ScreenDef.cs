@@ -13,8 +13,8 @@ namespace torrelio
     /// kind="text|check|image" readonly="" hidden="" search="" from=""/&gt;) and events (&lt;event id=""
     /// field="" grid="" col="" script="" verb=""/&gt;): a field's event runs when the field
     /// is validated with a changed value, a grid's when a cell of col changes or is double
-    /// clicked (on="dblclick") or after it was searched (on="search"); the script's row goes into the session and the same-named
-    /// fields, then the verb is raised as Dispatch.</summary>
+    /// clicked (on="dblclick") or after it was searched (on="search"); the script's row goes
+    /// into the session and the same-named fields, then the verb is raised as Dispatch.</summary>
     public class ScreenDef
     {
         private XmlElement root;
