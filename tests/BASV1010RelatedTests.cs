@@ -50,9 +50,9 @@ namespace torrelio.Tests
                 Ui.dialogs.Enqueue(delegate(Form d)
                 {
                     Assert.Equal("BASV8030", d.Name);
-                    ((BaseGrid)((BaseForm)d).getControl("grdList")).Rows[0].Selected = true;
+                    int row = Ui.column(d, "grdList", "sir_cd").IndexOf("S07");
                     typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(((BaseForm)d).getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                        .Invoke(((BaseForm)d).getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, row) });
                 });
                 Ui.press(f, "btn_sir_cd");
                 Assert.Equal("S07", Ui.find(f, "sir_cd").Text);
