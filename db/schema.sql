@@ -712,3 +712,15 @@ BEGIN
          OR (zairyo_kbn = '2' AND coalesce(del_flg, 0) = 0));
 END;
 $$;
+
+-- ---------------------------------------------------------------------
+-- Stock by location (zaiko and location on: BASV1010 grdList_stock)
+-- ---------------------------------------------------------------------
+CREATE TABLE t_zaiko_soko (
+    hin_cd      varchar(40) NOT NULL,
+    soko_cd     varchar(10) NOT NULL,       -- 拠点コード
+    soko_nm     varchar(60),                -- 拠点名
+    now_stock   numeric DEFAULT 0,          -- 在庫数
+    now_ztanka  numeric DEFAULT 0,          -- 在庫単価
+    PRIMARY KEY (hin_cd, soko_cd)
+);

@@ -269,8 +269,7 @@ namespace torrelio
                 setListColVisible("grdList_rireki", new String[] { "time_stock" }, false, false);
                 setFieldVisible("non_stock_flg", false);
             }
-            // The stock tab is removed on both branches; the other branch only differs in layout
-            // adjustments.
+            // Without stock by location the stock tab is removed and the layout adjusted.
             if (!zaikoMode || !location)
             {
                 BaseGrid grdList_rireki = (BaseGrid)thisForm.getControl("grdList_rireki");
@@ -280,10 +279,6 @@ namespace torrelio
                 ((TabControl)thisForm.getControl("hin_rireki")).Height += 25;
 
                 grdList_rireki.Columns["tor_nm"].Width += 70;
-            }
-            else
-            {
-                hin_rireki.TabPages.Remove((TabPage)thisForm.getControl("tabStock"));
             }
 
             //仕入先情報未設定機能

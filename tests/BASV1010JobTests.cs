@@ -109,6 +109,7 @@ namespace torrelio.Tests
                 Db.exec("insert into m_hin (hin_cd, hin_nm, tanka, cat_cd) values ('J3A', '読込商品A', 500, '20'), ('J3B', '読込商品B', 700, '30')");
                 Db.exec("insert into t_zaiko (hin_cd, now_stock, now_ztanka, jucyu_su, hacyu_su) values ('J3A', 12, 300, 3, 5)");
                 Db.exec("insert into t_zaiko_rireki (syori_ymd, den_no, tor_kbn_key, hin_cd, nyuko_su) values (current_date, 'D301', '02', 'J3A', 12)");
+                Db.exec("insert into t_zaiko_soko (hin_cd, soko_cd, soko_nm, now_stock) values ('J3A', '01', '本社倉庫', 12)");
                 Form f = load("J3A");
                 Assert.Equal("修正", text(f, "mode_disp"));
                 Assert.Equal("読込商品A", text(f, "hin_nm"));
@@ -116,6 +117,7 @@ namespace torrelio.Tests
                 Assert.Equal("部材", text(f, "cat_nm"));
                 Assert.Equal("12|300|3|5|14", String.Join("|", new[] { "now_stock", "now_ztanka", "jucyu_su", "hacyu_su", "suryo" }.Select(n => text(f, n))));
                 Assert.Equal(new[] { "D301" }, Ui.column(f, "grdList_rireki", "den_no").ToArray());
+                Assert.Equal(new[] { "本社倉庫" }, Ui.column(f, "grdList_stock", "soko_nm").ToArray());
 
                 String seen = null;
                 Ui.dialogs.Enqueue(delegate(Form s)

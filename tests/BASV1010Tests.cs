@@ -18,6 +18,7 @@ namespace torrelio.Tests
                 Assert.True(Ui.find(on, "jan_cd").Visible);
                 Assert.Equal(CodeUtil.getName("00", "06"), Ui.find(on, "brandLabel").Text);
                 Assert.Equal("新規", Ui.find(on, "mode_disp").Text);
+                Assert.Equal(3, ((TabControl)Ui.find(on, "hin_rireki")).TabPages.Count);
                 on.Close();
 
                 Db.exec("update m_code set name = '0' where code_kbn = '99' and code = 'hin-jan'");
