@@ -26,15 +26,6 @@ namespace torrelio.Tests
         }
 
         /// <summary>A double click on the cell, as the grid raises it.</summary>
-        private static void dblclick(Form f, String name, int row, String col)
-        {
-            BaseGrid g = grid(f, name);
-            g.CurrentCell = g.Rows[row].Cells[col];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
-            Ui.pump();
-        }
-
         /// <summary>Edits a cell as the user does: current, edited, left.</summary>
         private static void edit(Form f, String name, int row, String col, object value)
         {
@@ -124,7 +115,7 @@ namespace torrelio.Tests
                 {
                     seen = s.Name;
                     Ui.type(s, "key", "J3B");
-                    dblclick(s, "grdList", 0, "hin_cd");
+                    Ui.dblclick(s, "grdList", 0, "hin_cd");
                 });
                 Ui.press(f, "btn_hin_cd");
                 Assert.Equal("BASV8010", seen);
@@ -232,10 +223,10 @@ namespace torrelio.Tests
                 {
                     Ui.dialogs.Enqueue(delegate(Form s) { opened.Add(s.Name + ":" + Ui.find(s, "keys").Text); s.Close(); });
                 }
-                dblclick(f, "grdList_rireki", 0, "den_no");
-                dblclick(f, "grdList_rireki", 2, "den_no");
-                dblclick(f, "grdList_rireki", 0, "tor_nm");
-                dblclick(f, "grdList_rireki", 2, "tor_nm");
+                Ui.dblclick(f, "grdList_rireki", 0, "den_no");
+                Ui.dblclick(f, "grdList_rireki", 2, "den_no");
+                Ui.dblclick(f, "grdList_rireki", 0, "tor_nm");
+                Ui.dblclick(f, "grdList_rireki", 2, "tor_nm");
                 Assert.Equal(new[] { "BASV0210:den_no = U601", "BASV0220:den_no = S601", "BASV1020:tok_cd = T6", "BASV1030:sir_cd = S6" }, opened.ToArray());
                 f.Close();
 

@@ -34,12 +34,8 @@ namespace torrelio.Tests
                           + (d.Name == "BASV1013" ? "/" + b.logic.getFieldString("sir_cd") : "")));
                     d.Close();
                 };
-                BaseGrid sir = (BaseGrid)Ui.find(f, "grdList_sir");
-                sir.CurrentCell = sir.Rows[0].Cells["sir_nm"];
                 Ui.dialogs.Enqueue(note);
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(sir, new object[] { new DataGridViewCellEventArgs(0, 0) });
-                Ui.pump();
+                Ui.dblclick(f, "grdList_sir", 0, "sir_nm");
                 foreach (String b in new[] { "btnF06", "btnSF06", "btnF07", "btnF08" })
                 {
                     Ui.dialogs.Enqueue(note);
@@ -50,9 +46,7 @@ namespace torrelio.Tests
                 Ui.dialogs.Enqueue(delegate(Form d)
                 {
                     Assert.Equal("BASV8030", d.Name);
-                    int row = Ui.column(d, "grdList", "sir_cd").IndexOf("S07");
-                    typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(((BaseForm)d).getControl("grdList"), new object[] { new DataGridViewCellEventArgs(0, row) });
+                    Ui.dblclick(d, "grdList", Ui.column(d, "grdList", "sir_cd").IndexOf("S07"), "sir_cd");
                 });
                 Ui.press(f, "btn_sir_cd");
                 Assert.Equal("S07", Ui.find(f, "sir_cd").Text);

@@ -69,11 +69,7 @@ namespace torrelio.Tests
                 Ui.press(f, "btnF06");
                 Assert.Equal("", Ui.find(f, "shin_rnm").Text);
 
-                BaseGrid grid = (BaseGrid)Ui.find(f, "grdList");
-                int row = Ui.column(f, "grdList", "hin_cd").IndexOf("G300");
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-                Ui.pump();
+                Ui.dblclick(f, "grdList", Ui.column(f, "grdList", "hin_cd").IndexOf("G300"), "hin_cd");
                 Assert.Equal("G300", Ui.find(f, "hin_cd").Text);
                 Assert.Equal("丙", Ui.find(f, "hin_nm").Text);
                 Assert.Equal("修正", Ui.find(f, "mode_disp").Text);

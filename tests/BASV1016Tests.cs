@@ -50,17 +50,6 @@ namespace torrelio.Tests
             Ui.pump();
         }
 
-        internal static void dblclick(Form f, String name, int row, String col)
-        {
-            BaseGrid g = grid(f, name);
-            g.Focus();
-            Ui.pump();
-            g.CurrentCell = g.Rows[row].Cells[col];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
-            Ui.pump();
-        }
-
         internal static String cell(Form f, String name, int row, String col)
         {
             BaseGrid g = grid(f, name);
@@ -138,13 +127,13 @@ namespace torrelio.Tests
                 Assert.Equal(new[] { "BK", "BK", "BK", "BK", "BK" }, Ui.column(f, "grdList_z2", "color_cd").ToArray());
 
                 choose("BASV8010", "J15M1");
-                dblclick(f, "grdList_z1", 0, "chin_cd");
+                Ui.dblclick(f, "grdList_z1", 0, "chin_cd");
                 back(f);
                 Assert.Equal("J15M1", cell(f, "grdList_z1", 0, "chin_cd"));
                 Assert.Equal("表生地", cell(f, "grdList_z1", 0, "chin_nm"));
                 edit(f, "grdList_z1", 0, "su", "2");
                 choose("BASV8010", "J15M2");
-                dblclick(f, "grdList_z2", 0, "chin_cd");
+                Ui.dblclick(f, "grdList_z2", 0, "chin_cd");
                 back(f);
                 Assert.Equal("黒ボタン", cell(f, "grdList_z2", 0, "chin_nm"));
                 edit(f, "grdList_z2", 0, "set_su", "6");
@@ -171,7 +160,7 @@ namespace torrelio.Tests
                 // The reloaded sheet offers empty customer rows: the customer search fills one.
                 Assert.Equal(5, Ui.column(f, "grdList_tok", "tok_cd").Count);
                 choose("BASV8020", "J15T1");
-                dblclick(f, "grdList_tok", 0, "tok_cd");
+                Ui.dblclick(f, "grdList_tok", 0, "tok_cd");
                 back(f);
                 Assert.Equal("仕様得意先", cell(f, "grdList_tok", 0, "tok_nm"));
                 Ui.messages.Clear();
@@ -400,21 +389,21 @@ namespace torrelio.Tests
                 Assert.Equal(0, grid(f, "grdList_c").CurrentRow.Index);
                 Assert.DoesNotContain(z2(f), r => r.EndsWith("-"));
                 int wh = z2Row(f, "WH:J15R3M1");
-                dblclick(f, "grdList_z2", wh, "color_cd");
+                Ui.dblclick(f, "grdList_z2", wh, "color_cd");
                 Assert.Equal("BK:J15R3M1:3", z2(f)[wh]);
 
                 // search_color / search_tok: focus to the code, then F3 (new sheet, asking first
                 // when there are changes).
                 Ui.messages.Clear();
                 Ui.answers.Enqueue(DialogResult.Cancel);
-                dblclick(f, "grdList_c", 0, "color_nm");
+                Ui.dblclick(f, "grdList_c", 0, "color_nm");
                 Ui.answers.Clear();
                 Assert.Equal(new[] { "HMSVCOMN_04" }, Ui.messages.ToArray());
                 Assert.Equal("J15R3", Ui.find(f, "hin_cd").Text);
                 Assert.Equal("color_cd", grid(f, "grdList_c").CurrentCell.OwningColumn.Name);
                 Ui.press(f, "btnF01");
                 Ui.messages.Clear();
-                dblclick(f, "grdList_tok", 0, "tok_nm");
+                Ui.dblclick(f, "grdList_tok", 0, "tok_nm");
                 Assert.Empty(Ui.messages);
                 Assert.Equal("新規", Ui.find(f, "mode_disp").Text);
                 Assert.Equal("", Ui.find(f, "hin_cd").Text);

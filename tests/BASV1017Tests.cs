@@ -54,9 +54,7 @@ namespace torrelio.Tests
                 new Bitmap(6, 6).Save(file, System.Drawing.Imaging.ImageFormat.Png);
                 Ui.chooseFile(file);
                 int row2 = Ui.column(f, "grdList", "hin_cd").IndexOf("C200");
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["w_file_image"].Index, row2) });
-                Ui.pump();
+                Ui.dblclick(f, "grdList", row2, "w_file_image");
                 Assert.Equal("child2.png", grid.Rows[row2].Cells["file_name"].Value);
                 Ui.press(f, "btnF01");
                 Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(file)),

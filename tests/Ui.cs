@@ -155,6 +155,18 @@ namespace torrelio.Tests
             pump();
         }
 
+        /// <summary>Double-clicks the grid's cell as a user would: focus, current cell, then the click.</summary>
+        public static void dblclick(Form form, String grid, int row, String col)
+        {
+            BaseGrid g = (BaseGrid)find(form, grid);
+            g.Focus();
+            pump();
+            g.CurrentCell = g.Rows[row].Cells[col];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
+            pump();
+        }
+
         /// <summary>A grid's column value of each visible row.</summary>
         public static List<String> column(Form form, String grid, String col)
         {
