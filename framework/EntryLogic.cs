@@ -135,9 +135,12 @@ namespace torrelio
         }
 
         /// <summary>Runs the header script with the key fields' values and fills the fields
-        /// and the local session from its row; shows HMSVCOMN_02 when there is none.</summary>
+        /// and the local session from its row (only the fields with session="false", where the
+        /// screen keeps values of those names in the session itself); shows HMSVCOMN_02 when
+        /// there is none.</summary>
         public Boolean searchHeader()
         {
+            Boolean toSession = def.getSqlAttribute("header", "session") != "false";
             ArrayList rows = DbUtil.query(def.getSql("header"), delegate(String name)
             {
                 return Array.IndexOf(def.keys, name) >= 0 ? getFieldString(name) : lookup(name);
@@ -150,7 +153,7 @@ namespace torrelio
             foreach (DictionaryEntry de in (Hashtable)rows[0])
             {
                 String name = getNullString(de.Key);
-                localSession[name] = getNullString(de.Value);
+                if (toSession) localSession[name] = getNullString(de.Value);
                 if (thisForm.getControl(name) != null)
                 {
                     setFieldString(name, getNullString(de.Value));

@@ -54,6 +54,13 @@ namespace torrelio
             return n.InnerText;
         }
 
+        /// <summary>An attribute of the named SQL; "" when it has none.</summary>
+        public String getSqlAttribute(String id, String name)
+        {
+            XmlElement e = (XmlElement)root.SelectSingleNode("sql[@id='" + id + "']");
+            return e == null ? "" : e.GetAttribute(name);
+        }
+
         private XmlElement grid(String id)
         {
             return (XmlElement)root.SelectSingleNode("grid[@id='" + id + "']");

@@ -8,12 +8,14 @@ namespace torrelio.Tests
     /// <summary>BASV1011 product list maintenance (job 11).</summary>
     public class BASV1011Tests
     {
-        /// <summary>New, duplicate refused, update and delete, each read back from the database.</summary>
+        /// <summary>New, duplicate refused, update and delete, each read back from the database;
+        /// the list keeps showing what its (empty) search area asks for, not the loaded product's name.</summary>
         [Fact]
         public void NewUpdateDeleteProduct()
         {
             Ui.run(delegate
             {
+                Db.exec("insert into m_hin (hin_cd, hin_nm, hin_rnm) values ('L0011', '他', 'ほか')");
                 Form f = Ui.open<Form>("BASV1011");
                 Ui.press(f, "btnF03");
                 Ui.type(f, "hin_cd", "L001");
@@ -33,9 +35,12 @@ namespace torrelio.Tests
                 Assert.Equal("修正", Ui.find(f, "mode_disp").Text);
                 Ui.type(f, "hin_cd", "L001");
                 Assert.Equal("テスト商品", Ui.find(f, "hin_nm").Text);
+                Assert.Contains("L0011", Ui.column(f, "grdList", "hin_cd"));
                 Ui.type(f, "hin_nm", "変更後");
+                Ui.type(f, "hin_rnm", "リンゴ");
                 Ui.press(f, "btnF01");
                 Assert.Equal("変更後", Db.scalar("select hin_nm from m_hin where hin_cd = 'L001'"));
+                Assert.Contains("L001", Ui.column(f, "grdList", "hin_cd"));
 
                 Ui.press(f, "btnSF04");
                 Ui.type(f, "hin_cd", "L001");
@@ -44,6 +49,7 @@ namespace torrelio.Tests
                 Assert.Contains("HMSVCOMN_13", Ui.messages);
                 Assert.Equal("1", Db.scalar("select del_flg from m_hin where hin_cd = 'L001'"));
                 Assert.DoesNotContain("L001", Ui.column(f, "grdList", "hin_cd"));
+                Assert.Contains("L0011", Ui.column(f, "grdList", "hin_cd"));
                 Assert.DoesNotContain("HMSVCOMN_99", Ui.messages);
                 f.Close();
             });
