@@ -42,6 +42,19 @@ namespace torrelio
         public ControlUtil.TextKinds TextKind { get; set; }
         public int MaxLength { get; set; }
         public String Value { get { return Text; } set { Text = value; } }
+
+        /// <summary>Mono draws no text in a label lower than a line of it, and the designers'
+        /// Japanese fonts are drawn here with a taller substitute: the label is kept that high.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Max(height, TextRenderer.MeasureText("国", Font).Height), specified);
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            Height = Height;
+        }
     }
 
     /// <summary>Input field: a code field (CodeKbn) shows its name in NameObject, a field with a

@@ -17,6 +17,10 @@ namespace torrelio.Tests
                 Form on = Ui.open<Form>("BASV1010");
                 Assert.True(Ui.find(on, "jan_cd").Visible);
                 Assert.Equal(CodeUtil.getName("00", "06"), Ui.find(on, "brandLabel").Text);
+                // The extended-category labels show the kind 00 names, high enough to be drawn.
+                Control ext = Ui.find(on, "lbl_ext_cat3");
+                Assert.Equal(CodeUtil.getName("00", "AA"), ext.Text);
+                Assert.True(ext.Height >= TextRenderer.MeasureText(ext.Text, ext.Font).Height, "label height " + ext.Height);
                 Assert.Equal("新規", Ui.find(on, "mode_disp").Text);
                 Assert.Equal(3, ((TabControl)Ui.find(on, "hin_rireki")).TabPages.Count);
                 on.Close();
