@@ -46,11 +46,12 @@ namespace torrelio
                     {
                         combo.loadItems();
                     }
-                    // Only what the user changes counts as a change, not what the logic sets.
+                    // Only what the user changes counts as a change, not what the logic sets; the
+                    // fields of a search screen are its search conditions, its lists what is changed.
                     if (c is TextBoxBase || c is ComboBox || c is CheckBox)
                     {
                         Control field = c;
-                        c.TextChanged += delegate { if (!loading && field.Focused) changeFlg = true; };
+                        c.TextChanged += delegate { if (!loading && field.Focused && !(this is BaseSearchLogic)) changeFlg = true; };
                         if (c is CheckBox)
                         {
                             ((CheckBox)c).CheckedChanged += delegate { if (!loading && field.Focused) changeFlg = true; };

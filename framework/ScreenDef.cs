@@ -198,6 +198,8 @@ namespace torrelio
                 Control c = form.getControl(key);
                 if (c == null) continue;
                 String name = key;
+                // A key handed in by the caller was put in before: it is no change of the user's.
+                last[name] = c.Text;
                 c.Validated += delegate
                 {
                     if (Equals(last[name], c.Text)) return;

@@ -17,7 +17,8 @@ namespace torrelio.Tests
             return Ui.open<Form>("BASV1013", keys);
         }
 
-        /// <summary>Loads the row for its keys, calculates the costs, F1 saves, SF10 deletes.</summary>
+        /// <summary>Loads the row for its keys, calculates the costs, F1 saves, SF10 deletes and
+        /// closes with the confirmation alone (the keys handed in do not load the row again).</summary>
         [Fact]
         public void LoadCalculateSaveDelete()
         {
@@ -42,9 +43,9 @@ namespace torrelio.Tests
                 f = openRow();
                 Ui.messages.Clear();
                 Ui.press(f, "btnSF10");
-                Assert.Equal("HMSVCOMN_13", Ui.messages[0]);
+                Assert.Equal(new[] { "HMSVCOMN_13" }, Ui.messages.ToArray());
+                Assert.False(f.Visible);
                 Assert.Equal("0", Db.scalar("select count(*) from m_hin_sir where hin_cd = 'K001'"));
-                Assert.DoesNotContain("HMSVCOMN_99", Ui.messages);
             });
         }
 

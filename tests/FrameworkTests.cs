@@ -30,7 +30,9 @@ namespace torrelio.Tests
             });
         }
 
-        /// <summary>Closing with unsaved user changes asks first; Cancel keeps the screen.</summary>
+        /// <summary>Closing with unsaved user changes asks first; Cancel keeps the screen. What
+        /// the user only looks at is no change: a cell edit that changes nothing, a search
+        /// screen's condition (and the display class its load sets).</summary>
         [Fact]
         public void ClosingAsksBeforeChangesAreLost()
         {
@@ -45,6 +47,25 @@ namespace torrelio.Tests
                 Assert.True(f.Visible);
                 Ui.press(f, "btnF12");
                 Assert.False(f.Visible);
+
+                Db.exec("insert into m_hin (hin_cd, hin_nm, hin_rnm, tok_dsp_kbn, dhin_cd) values ('FW1', '非表示品', '非', '1', null), ('FW2', '表示品', '表', '0', 'FW1')");
+                Form children = Ui.open<Form>("BASV1017", new Hashtable { { "dhin_cd", "FW1" } });
+                BaseGrid g = (BaseGrid)Ui.find(children, "grdList");
+                g.Focus();
+                g.CurrentCell = g.Rows[0].Cells["hin_rnm"];
+                g.BeginEdit(true);
+                Ui.pump();
+                g.EndEdit();
+                Ui.messages.Clear();
+                Ui.press(children, "btnF12");
+                Assert.Empty(Ui.messages);
+                Assert.False(children.Visible);
+
+                Form designation = Ui.open<Form>("BASV1018", new Hashtable { { "hin_cd", "FW1" } });
+                Ui.type(designation, "hin_cd", "FW2");
+                Assert.True(((RadioButton)Ui.find(designation, "rdo_disp")).Checked);
+                Assert.Empty(Ui.messages);
+                designation.Close();
             });
         }
 
