@@ -226,22 +226,23 @@ namespace torrelio
             }
         }
 
-        /// <summary>F1-F12 and Shift+F-keys press the button named btnF01 / btnSF01 ...</summary>
-        protected override void OnKeyDown(KeyEventArgs e)
+        /// <summary>F1-F12 and Shift+F-keys press the button named btnF01 / btnSF01 ..., wherever
+        /// the focus is on the screen (a grid's editing cell too).</summary>
+        protected override Boolean ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12 && !e.Control && !e.Alt)
+            Keys key = keyData & Keys.KeyCode;
+            if (key >= Keys.F1 && key <= Keys.F12 && (keyData & (Keys.Control | Keys.Alt)) == 0)
             {
-                int n = e.KeyCode - Keys.F1 + 1;
-                Button b = getControl((e.Shift ? "btnSF" : "btnF") + n.ToString("00")) as Button;
+                int n = key - Keys.F1 + 1;
+                Button b = getControl(((keyData & Keys.Shift) != 0 ? "btnSF" : "btnF") + n.ToString("00")) as Button;
                 if (b != null && b.Visible && b.Enabled)
                 {
-                    e.Handled = true;
                     b.Focus();
                     b.PerformClick();
-                    return;
+                    return true;
                 }
             }
-            base.OnKeyDown(e);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 

@@ -14,7 +14,8 @@ namespace torrelio
     /// field="" grid="" col="" script="" verb=""/&gt;): a field's event runs when the field
     /// is validated with a changed value, a grid's when a cell of col changes or is double
     /// clicked (on="dblclick") or after it was searched (on="search"); the script's row goes
-    /// into the session and the same-named fields, then the verb is raised as Dispatch.</summary>
+    /// into the session and the same-named fields, the grid named by search="" is searched, then
+    /// the verb is raised as Dispatch.</summary>
     public class ScreenDef
     {
         private XmlElement root;
@@ -251,18 +252,7 @@ namespace torrelio
                             try { runEvent(logic, form, id); }
                             catch (Exception ex) { form.parseError(ex); }
                         };
-                        // Mono ends the edit of the new row before the value is in the cell and the
-                        // row added (the new row then being current): the event runs once that is
-                        // done, with the edited row current again.
-                        if (g.Rows[ev.RowIndex].IsNewRow && form.IsHandleCreated)
-                        {
-                            int r = ev.RowIndex, ci = ev.ColumnIndex;
-                            form.BeginInvoke((MethodInvoker)delegate
-                            {
-                                g.restoreCurrentCell(r, ci);
-                                run();
-                            });
-                        }
+                        if (g.Rows[ev.RowIndex].IsNewRow && form.IsHandleCreated) g.runAfterNewRowEdit(form, ev.RowIndex, ev.ColumnIndex, run);
                         else run();
                     };
                     if ("dblclick".Equals(e.GetAttribute("on"))) g.CellDoubleClick += h;
@@ -296,8 +286,8 @@ namespace torrelio
             }
         }
 
-        /// <summary>Runs the event: its script's row into the session and the fields, then its
-        /// verb as Dispatch.</summary>
+        /// <summary>Runs the event: its script's row into the session and the fields, its grid
+        /// search, then its verb as Dispatch.</summary>
         public void runEvent(BaseSimpleLogic logic, BaseForm form, String id)
         {
             XmlElement e = (XmlElement)root.SelectSingleNode("event[@id='" + id + "']");
@@ -319,6 +309,10 @@ namespace torrelio
                         if (form.getControl(name) != null) logic.setFieldString(name, Convert.ToString(de.Value));
                     }
                 }
+            }
+            if (e.GetAttribute("search") != "")
+            {
+                logic.searchGrid(e.GetAttribute("search"), true);
             }
             if (e.GetAttribute("verb") != "")
             {

@@ -94,11 +94,11 @@ namespace torrelio.Tests
         }
 
         /// <summary>Job 15, from the start on a new sheet: header, sizes, processes, prices, a colour
-        /// typed into the colour grid (its material rows take it), materials through the product
-        /// search; F1 saves the sheet through the stored procedure into the product tables and
-        /// reloads it; customers through the customer search; F2 writes the report; loading the
-        /// code (F9 and the product search) fills header and grids; copy (btnCopy) saves the rows
-        /// under a new code, and refuses a code that exists.</summary>
+        /// typed into the colour grid (its material rows take it), materials and customers through
+        /// the searches (keys and clicks as a user gives them); F1 saves the sheet through the
+        /// stored procedure into the product tables and reloads it; F2 writes the report; loading
+        /// the code (F9 and the product search) fills header and grids; copy (btnCopy) saves the
+        /// rows under a new code, and refuses a code that exists.</summary>
         [Fact]
         public void SheetNewSaveLoadCopyReport()
         {
@@ -122,24 +122,42 @@ namespace torrelio.Tests
                 edit(f, "grdList_k", 2, "select_flg", true);
                 edit(f, "grdList_p", 0, "price", "700");
 
-                edit(f, "grdList_c", 0, "color_cd", "BK");
-                edit(f, "grdList_c", 0, "color_nm", "ブラック");
+                // A colour typed into the colour grid's new row; Tab goes on to its name.
+                Ui.click(f, "grdList_c", 0, "color_cd");
+                Ui.click(f, "grdList_c", 0, "color_cd");
+                Ui.keys("BK");
+                Ui.key("Tab");
+                Ui.keys("BLACK");
+                Ui.key("Tab");
+                Assert.Equal("BK:BLACK", cell(f, "grdList_c", 0, "color_cd") + ":" + cell(f, "grdList_c", 0, "color_nm"));
                 Assert.Equal(new[] { "BK", "BK", "BK", "BK", "BK" }, Ui.column(f, "grdList_z2", "color_cd").ToArray());
 
+                // Materials through the product search: a double click on a 材料 cell, F4 on another.
                 choose("BASV8010", "J15M1");
-                Ui.dblclick(f, "grdList_z1", 0, "chin_cd");
+                Ui.click(f, "grdList_z1", 0, "chin_cd");
+                Ui.click(f, "grdList_z1", 0, "chin_cd", true);
                 back(f);
                 Assert.Equal("J15M1", cell(f, "grdList_z1", 0, "chin_cd"));
                 Assert.Equal("表生地", cell(f, "grdList_z1", 0, "chin_nm"));
                 edit(f, "grdList_z1", 0, "su", "2");
                 choose("BASV8010", "J15M2");
-                Ui.dblclick(f, "grdList_z2", 0, "chin_cd");
+                Ui.click(f, "grdList_z2", 0, "chin_cd");
+                Ui.key("F4");
                 back(f);
                 Assert.Equal("黒ボタン", cell(f, "grdList_z2", 0, "chin_nm"));
                 edit(f, "grdList_z2", 0, "set_su", "6");
+
+                // The new sheet's empty customer rows: the customer search fills one.
+                Assert.Equal(5, Ui.column(f, "grdList_tok", "tok_cd").Count);
+                choose("BASV8020", "J15T1");
+                Ui.click(f, "grdList_tok", 0, "tok_cd", true);
+                back(f);
+                Assert.Equal("仕様得意先", cell(f, "grdList_tok", 0, "tok_nm"));
                 Assert.Empty(Ui.messages);
 
-                Ui.press(f, "btnF01");
+                // F1 with the focus in a grid cell.
+                Ui.click(f, "grdList_z2", 0, "set_su");
+                Ui.key("F1");
                 Assert.Equal(new[] { "HMSVCOMN_07", "HMSVCOMN_14" }, Ui.messages.ToArray());
                 Assert.Equal("春シャツ|1200|1500|800|1|90|1|綿100%|0",
                     Db.scalar("select hin_nm || '|' || htanka || '|' || tanka || '|' || stanka || '|' || brand_cd || '|' || cat_cd || '|' "
@@ -149,24 +167,14 @@ namespace torrelio.Tests
                 Assert.Equal("11", Db.scalar("select count(*) from m_hin_siyo_size where hin_cd = 'J15A'"));
                 Assert.Equal("10,20,30,50", Db.scalar("select string_agg(koutei_cd, ',' order by seq_no) from m_hin_siyo_koutei where hin_cd = 'J15A' and select_flg = 1"));
                 Assert.Equal("1:700,2:,3:", Db.scalar("select string_agg(price_cd || ':' || coalesce(price::text, ''), ',' order by seq_no) from m_hin_siyo_price where hin_cd = 'J15A'"));
-                Assert.Equal("BK:ブラック", Db.scalar("select string_agg(color_cd || ':' || color_nm, ',') from m_hin_siyo_color where hin_cd = 'J15A'"));
+                Assert.Equal("BK:BLACK", Db.scalar("select string_agg(color_cd || ':' || color_nm, ',') from m_hin_siyo_color where hin_cd = 'J15A'"));
+                Assert.Equal("J15T1", Db.scalar("select string_agg(tok_cd, ',') from m_hin_siyo_tok where hin_cd = 'J15A'"));
                 Assert.Equal("1:J15A::J15M1:2,2:J15A BK:BK:J15M2:6",
                     Db.scalar("select string_agg(zairyo_kbn || ':' || sub_cd || ':' || coalesce(color_cd, '') || ':' || chin_cd || ':' || su, ',' order by zairyo_kbn, seq_no) "
                         + "from m_hin_siyo_zairyo where hin_cd = 'J15A'"));
                 Assert.Equal("修正", Ui.find(f, "mode_disp").Text);
                 Assert.Equal("J15A", Ui.find(f, "hin_cd").Text);
                 Assert.True(((TextBox)Ui.find(f, "hin_cd")).ReadOnly);
-
-                // The reloaded sheet offers empty customer rows: the customer search fills one.
-                Assert.Equal(5, Ui.column(f, "grdList_tok", "tok_cd").Count);
-                choose("BASV8020", "J15T1");
-                Ui.dblclick(f, "grdList_tok", 0, "tok_cd");
-                back(f);
-                Assert.Equal("仕様得意先", cell(f, "grdList_tok", 0, "tok_nm"));
-                Ui.messages.Clear();
-                Ui.press(f, "btnF01");
-                Assert.Equal(new[] { "HMSVCOMN_07", "HMSVCOMN_14" }, Ui.messages.ToArray());
-                Assert.Equal("J15T1", Db.scalar("select string_agg(tok_cd, ',') from m_hin_siyo_tok where hin_cd = 'J15A'"));
 
                 // F2: the report kind 仕様書 writes the sheet's rows beside the file name.
                 ((BaseComboBox)Ui.find(f, "report_kind")).Value = "2";
@@ -368,8 +376,8 @@ namespace torrelio.Tests
 
                 edit(f, "grdList_z2", 0, "del_flg", true);
                 Assert.Equal("2", cell(f, "grdList_z2", 0, "hide_flg"));
-                edit(f, "grdList_tok", 1, "tok_cd", "J15R3T2");
-                Ui.press(f, "btnSF06");
+                Ui.click(f, "grdList_tok", 1, "tok_cd");
+                Ui.key("shift+F6");
                 Assert.Equal(new[] { "J15R3T1", "", "", "", "", "" }, Ui.column(f, "grdList_tok", "tok_cd").ToArray());
                 edit(f, "grdList_z1", 0, "su", "1");
                 Ui.press(f, "btnSF06");
@@ -385,12 +393,15 @@ namespace torrelio.Tests
                 Assert.Equal("1:BK", sheet("color", "color_cd", "J15R3"));
                 Assert.Equal("J15R3 BK:BK:J15R3M2:2,J15R3 WH:WH:J15R3M1:3", savedColourMaterials("J15R3"));
 
-                // The reloaded rows are all shown: the WH row takes the colour chosen (BK).
+                // The reload shows the first colour's materials again; a material row's colour
+                // typed over is given back the colour chosen (BK) by a double click.
                 Assert.Equal(0, grid(f, "grdList_c").CurrentRow.Index);
-                Assert.DoesNotContain(z2(f), r => r.EndsWith("-"));
-                int wh = z2Row(f, "WH:J15R3M1");
-                Ui.dblclick(f, "grdList_z2", wh, "color_cd");
-                Assert.Equal("BK:J15R3M1:3", z2(f)[wh]);
+                Assert.Equal("J15R3 BK", Ui.find(f, "hin_cd_sub").Text);
+                Assert.Equal(new[] { "BK", "BK", "BK", "BK" }, Ui.column(f, "grdList_z2", "color_cd").ToArray());
+                int bk = z2Row(f, "BK:J15R3M2");
+                edit(f, "grdList_z2", bk, "color_cd", "XX");
+                Ui.click(f, "grdList_z2", bk, "color_cd", true);
+                Assert.Equal("BK:J15R3M2:2", z2(f)[bk]);
 
                 // search_color / search_tok: focus to the code, then F3 (new sheet, asking first
                 // when there are changes).
@@ -433,6 +444,7 @@ namespace torrelio.Tests
                 Assert.Equal(3, Ui.column(f, "grdList_p", "price_nm").Count);
                 Assert.Equal(5, Ui.column(f, "grdList_z1", "chin_cd").Count);
                 Assert.Equal(5, Ui.column(f, "grdList_z2", "chin_cd").Count);
+                Assert.Equal(5, Ui.column(f, "grdList_tok", "tok_cd").Count);
                 Assert.Empty(Ui.column(f, "grdList_c", "color_cd"));
                 Assert.Equal("90", Ui.find(f, "cat_cd").Text);
                 String sid = SessionUtil.getGlobal("s_id");

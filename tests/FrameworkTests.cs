@@ -48,8 +48,8 @@ namespace torrelio.Tests
                 Ui.press(f, "btnF12");
                 Assert.False(f.Visible);
 
-                Db.exec("insert into m_hin (hin_cd, hin_nm, hin_rnm, tok_dsp_kbn, dhin_cd) values ('FW1', '非表示品', '非', '1', null), ('FW2', '表示品', '表', '0', 'FW1')");
-                Form children = Ui.open<Form>("BASV1017", new Hashtable { { "dhin_cd", "FW1" } });
+                Db.exec("insert into m_hin (hin_cd, hin_nm, hin_rnm, tok_dsp_kbn, dhin_cd) values ('Z901', '非表示品', '非', '1', null), ('Z902', '表示品', '表', '0', 'Z901')");
+                Form children = Ui.open<Form>("BASV1017", new Hashtable { { "dhin_cd", "Z901" } });
                 BaseGrid g = (BaseGrid)Ui.find(children, "grdList");
                 g.Focus();
                 g.CurrentCell = g.Rows[0].Cells["hin_rnm"];
@@ -61,8 +61,8 @@ namespace torrelio.Tests
                 Assert.Empty(Ui.messages);
                 Assert.False(children.Visible);
 
-                Form designation = Ui.open<Form>("BASV1018", new Hashtable { { "hin_cd", "FW1" } });
-                Ui.type(designation, "hin_cd", "FW2");
+                Form designation = Ui.open<Form>("BASV1018", new Hashtable { { "hin_cd", "Z901" } });
+                Ui.type(designation, "hin_cd", "Z902");
                 Assert.True(((RadioButton)Ui.find(designation, "rdo_disp")).Checked);
                 Assert.Empty(Ui.messages);
                 designation.Close();
@@ -100,11 +100,10 @@ namespace torrelio.Tests
             Ui.run(delegate
             {
                 Form f = Ui.open<Form>("BASV1011");
-                System.Reflection.MethodInfo key = typeof(Control).GetMethod("OnKeyDown",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                key.Invoke(f, new object[] { new KeyEventArgs(Keys.F4) });
+                Ui.click(Ui.find(f, "hin_nm"));
+                Ui.key("F4");
                 Assert.Equal("修正", Ui.find(f, "mode_disp").Text);
-                key.Invoke(f, new object[] { new KeyEventArgs(Keys.F4 | Keys.Shift) });
+                Ui.key("shift+F4");
                 Assert.Equal("削除", Ui.find(f, "mode_disp").Text);
                 f.Close();
             });

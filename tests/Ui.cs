@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using torrelio;
@@ -54,8 +55,22 @@ namespace torrelio.Tests
             if (error != null) throw new Exception("on the UI thread: " + error.Message, error);
         }
 
+        /// <summary>Application.DoEvents under Mono dispatches key messages without the
+        /// pre-processing that the program's message loop gives them (ProcessCmdKey, dialog keys):
+        /// this filter gives it, so real key input reaches the screens as in the program.</summary>
+        private class KeyPreProcessing : IMessageFilter
+        {
+            public Boolean PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x100 && m.Msg != 0x104) return false;
+                Control c = Control.FromHandle(m.HWnd);
+                return c != null && c.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+            }
+        }
+
         private static void loop()
         {
+            Application.AddMessageFilter(new KeyPreProcessing());
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
             timer.Tick += delegate { answerDialogs(); };
@@ -165,6 +180,51 @@ namespace torrelio.Tests
             typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
             pump();
+        }
+
+        /// <summary>Real input through the X server (xdotool), as a user gives it; the screen then
+        /// handles the events it caused.</summary>
+        public static void xdo(String args)
+        {
+            System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", args) { UseShellExecute = false });
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+            for (int i = 0; i < 15; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Clicks (twice: double-clicks) the grid's cell with the mouse.</summary>
+        public static void click(Form form, String grid, int row, String col, Boolean twice = false)
+        {
+            BaseGrid g = (BaseGrid)find(form, grid);
+            clickAt(g, g.GetCellDisplayRectangle(g.Columns[col].Index, row, false), twice);
+        }
+
+        /// <summary>Clicks the control's middle with the mouse.</summary>
+        public static void click(Control c)
+        {
+            clickAt(c, c.ClientRectangle, false);
+        }
+
+        private static void clickAt(Control c, Rectangle r, Boolean twice)
+        {
+            Point at = c.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+            xdo("mousemove " + at.X + " " + at.Y + " click " + (twice ? "--repeat 2 --delay 80 " : "") + "1");
+        }
+
+        /// <summary>Presses keys (xdotool names: F1, shift+F6, Tab, Return).</summary>
+        public static void key(String keys)
+        {
+            xdo("key --delay 60 " + keys);
+        }
+
+        /// <summary>Types the text as key strokes where the focus is.</summary>
+        public static void keys(String text)
+        {
+            xdo("type --delay 30 \"" + text + "\"");
         }
 
         /// <summary>A grid's column value of each visible row.</summary>
