@@ -339,8 +339,7 @@ namespace torrelio.Tests
                 Assert.Equal("BK:J15R2M2:2-", z2(f)[1]);
                 Assert.Equal("2", cell(f, "grdList_z2", 1, "hide_flg"));
                 // The colour WH chosen: its rows are shown, BK's hidden.
-                grid(f, "grdList_c").CurrentCell = grid(f, "grdList_c").Rows[1].Cells["color_cd"];
-                Ui.pump();
+                Ui.click(f, "grdList_c", 1, "color_cd");
                 Assert.Equal("J15R2 WH", Ui.find(f, "hin_cd_sub").Text);
                 Assert.Equal(new[] { "WH", "WH", "WH", "WH" }, Ui.column(f, "grdList_z2", "color_cd").ToArray());
                 // A WH material without a quantity.
@@ -407,14 +406,14 @@ namespace torrelio.Tests
                 // when there are changes).
                 Ui.messages.Clear();
                 Ui.answers.Enqueue(DialogResult.Cancel);
-                Ui.dblclick(f, "grdList_c", 0, "color_nm");
+                Ui.click(f, "grdList_c", 0, "color_nm", true);
                 Ui.answers.Clear();
                 Assert.Equal(new[] { "HMSVCOMN_04" }, Ui.messages.ToArray());
                 Assert.Equal("J15R3", Ui.find(f, "hin_cd").Text);
                 Assert.Equal("color_cd", grid(f, "grdList_c").CurrentCell.OwningColumn.Name);
                 Ui.press(f, "btnF01");
                 Ui.messages.Clear();
-                Ui.dblclick(f, "grdList_tok", 0, "tok_nm");
+                Ui.click(f, "grdList_tok", 0, "tok_nm", true);
                 Assert.Empty(Ui.messages);
                 Assert.Equal("新規", Ui.find(f, "mode_disp").Text);
                 Assert.Equal("", Ui.find(f, "hin_cd").Text);
