@@ -127,15 +127,15 @@ namespace torrelio
             NameObject.Text = String.IsNullOrEmpty(Text) ? "" : CodeUtil.getName(CodeKbn, Text);
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
+        /// <summary>F4 opens the look-up before the form's F4 button sees the key.</summary>
+        protected override Boolean ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (e.KeyCode == Keys.F4 && !e.Shift && !String.IsNullOrEmpty(SearchId))
+            if (keyData == Keys.F4 && !String.IsNullOrEmpty(SearchId))
             {
-                e.Handled = true;
                 BaseForm.raiseItemSearch(this, Name, SearchId);
-                return;
+                return true;
             }
-            base.OnKeyDown(e);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         protected override void OnDoubleClick(EventArgs e)

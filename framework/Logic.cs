@@ -39,7 +39,8 @@ namespace torrelio
                     {
                         def.buildColumns(grid);
                         grid.CellValueChanged += delegate { if (!loading && grid.ContainsFocus) changeFlg = true; };
-                        grid.UserDeletedRow += delegate { changeFlg = true; };
+                        // Mono gives up an empty new row the user left as a deleted row: it is no change.
+                        grid.UserDeletedRow += delegate(object s, DataGridViewRowEventArgs e) { if (!e.Row.IsNewRow) changeFlg = true; };
                     }
                     BaseComboBox combo = c as BaseComboBox;
                     if (combo != null && !String.IsNullOrEmpty(combo.CodeKbn))

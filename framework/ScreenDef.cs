@@ -256,7 +256,7 @@ namespace torrelio
                         else run();
                     };
                     if ("dblclick".Equals(e.GetAttribute("on"))) g.CellDoubleClick += h;
-                    else if (!"search".Equals(e.GetAttribute("on"))) g.CellEndEdit += h;
+                    else if (!"search".Equals(e.GetAttribute("on"))) g.CellEndEdit += delegate(object s, DataGridViewCellEventArgs ev) { if (g.editChanged) h(s, ev); };
                 }
             }
         }

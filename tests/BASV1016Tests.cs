@@ -324,7 +324,7 @@ namespace torrelio.Tests
 
         /// <summary>Rule: at F1 the material rows hidden by the colour filter are saved, a row without
         /// colour or quantity is hidden and not saved, a row deleted with SF6 stays hidden and is
-        /// deleted.</summary>
+        /// deleted; a 削 cell left unticked deletes nothing.</summary>
         [Fact]
         public void HiddenRowsSave()
         {
@@ -338,6 +338,9 @@ namespace torrelio.Tests
                 Ui.press(f, "btnSF06");
                 Assert.Equal("BK:J15R2M2:2-", z2(f)[1]);
                 Assert.Equal("2", cell(f, "grdList_z2", 1, "hide_flg"));
+                // The 削 cell passed with Tab is no tick (a row ticked is kept out of the filter).
+                Ui.click(f, "grdList_z2", 0, "set_su");
+                Ui.key("Tab Tab");
                 // The colour WH chosen: its rows are shown, BK's hidden.
                 Ui.click(f, "grdList_c", 1, "color_cd");
                 Assert.Equal("J15R2 WH", Ui.find(f, "hin_cd_sub").Text);
@@ -373,7 +376,10 @@ namespace torrelio.Tests
                 Assert.Equal(new[] { true, true, false, false, true, false },
                     new[] { 0, 1, 2, 3, 4, 5 }.Select(i => k.Rows[i].Cells["select_flg"].ReadOnly).ToArray());
 
-                edit(f, "grdList_z2", 0, "del_flg", true);
+                Ui.click(f, "grdList_z2", 0, "set_su");
+                Ui.key("Tab");
+                Ui.click(f, "grdList_z2", 0, "del_flg");
+                Ui.key("Tab");
                 Assert.Equal("2", cell(f, "grdList_z2", 0, "hide_flg"));
                 Ui.click(f, "grdList_tok", 1, "tok_cd");
                 Ui.key("shift+F6");

@@ -56,6 +56,9 @@ namespace torrelio.Tests
                 g.BeginEdit(true);
                 Ui.pump();
                 g.EndEdit();
+                // The empty new row entered and left (Mono gives it up) is no change either.
+                Ui.click(children, "grdList", g.NewRowIndex, "hin_nm");
+                Ui.click(children, "grdList", g.NewRowIndex, "hin_cd");
                 Ui.messages.Clear();
                 Ui.press(children, "btnF12");
                 Assert.Empty(Ui.messages);
@@ -93,7 +96,8 @@ namespace torrelio.Tests
             });
         }
 
-        /// <summary>A function key presses the visible button of its name; Shift picks the SF one.</summary>
+        /// <summary>A function key presses the visible button of its name; Shift picks the SF one.
+        /// F4 in a field with a look-up opens the look-up, an F4 button shown or not.</summary>
         [Fact]
         public void FunctionKeysPressTheirButtons()
         {
@@ -106,6 +110,18 @@ namespace torrelio.Tests
                 Ui.key("shift+F4");
                 Assert.Equal("削除", Ui.find(f, "mode_disp").Text);
                 f.Close();
+
+                Db.exec("insert into m_hin (hin_cd, hin_nm) values ('Z903', '添付なし')");
+                Form product = Ui.open<Form>("BASV1010");
+                Ui.press(product, "btnF09");
+                Ui.type(product, "hin_cd", "Z903");
+                Assert.True(Ui.find(product, "btnF04").Visible);
+                String seen = null;
+                Ui.dialogs.Enqueue(delegate(Form d) { seen = d.Name; d.Close(); });
+                Ui.click(Ui.find(product, "sir_cd"));
+                Ui.key("F4");
+                Assert.Equal("BASV8030", seen);
+                product.Close();
             });
         }
     }
