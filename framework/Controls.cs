@@ -312,11 +312,23 @@ namespace torrelio
             String value = pending;
             Items.Clear();
             DropDownStyle = ComboBoxStyle.DropDownList;
+            DrawMode = DrawMode.OwnerDrawFixed;
+            ItemHeight = Math.Max(ItemHeight, TextRenderer.MeasureText("国", Font).Height);
             foreach (DictionaryEntry de in CodeUtil.getList(CodeKbn))
             {
                 Items.Add(new CodeItem((String)de.Key, (String)de.Value));
             }
             Value = value;
+        }
+
+        /// <summary>Mono draws no item text in a box lower than a line of it, and the designers'
+        /// Japanese fonts are drawn here with a taller substitute: the items are drawn here, in
+        /// items a line high and in the box as high as it is.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            base.OnDrawItem(e);
         }
 
         private class CodeItem

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +23,13 @@ namespace torrelio.Tests
                 Control ext = Ui.find(on, "lbl_ext_cat3");
                 Assert.Equal(CodeUtil.getName("00", "AA"), ext.Text);
                 Assert.True(ext.Height >= TextRenderer.MeasureText(ext.Text, ext.Font).Height, "label height " + ext.Height);
+                // The drop-down list draws its chosen item.
+                BaseComboBox kind = (BaseComboBox)Ui.find(on, "reportj_kind");
+                kind.SelectedIndex = -1;
+                Bitmap none = drawn(kind);
+                kind.SelectedIndex = 0;
+                Bitmap chosen = drawn(kind);
+                Assert.Contains(Enumerable.Range(0, kind.Width / 2), x => Enumerable.Range(0, kind.Height).Any(y => none.GetPixel(x, y) != chosen.GetPixel(x, y)));
                 Assert.Equal("新規", Ui.find(on, "mode_disp").Text);
                 Assert.Equal(3, ((TabControl)Ui.find(on, "hin_rireki")).TabPages.Count);
                 on.Close();
@@ -32,6 +41,13 @@ namespace torrelio.Tests
                 Db.exec("update m_code set name = '1' where code_kbn = '99' and code = 'hin-jan'");
                 Assert.DoesNotContain("HMSVCOMN_99", Ui.messages);
             });
+        }
+
+        private static Bitmap drawn(Control c)
+        {
+            Bitmap b = new Bitmap(c.Width, c.Height);
+            c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
+            return b;
         }
     }
 }
