@@ -378,7 +378,7 @@ namespace torrelio.Tests
 
                 Ui.click(f, "grdList_z2", 0, "set_su");
                 Ui.key("Tab");
-                Ui.click(f, "grdList_z2", 0, "del_flg");
+                Ui.key("space");
                 Ui.key("Tab");
                 Assert.Equal("2", cell(f, "grdList_z2", 0, "hide_flg"));
                 Ui.click(f, "grdList_tok", 1, "tok_cd");
