@@ -27,16 +27,7 @@ namespace torrelio.Tests
             if (g.Columns[col] is DataGridViewCheckBoxColumn)
             {
                 // A click ticks a check box cell at once; the edit ends when the cell is left.
-                IDataGridViewEditingCell editing = g.CurrentCell as IDataGridViewEditingCell;
-                if (g.IsCurrentCellInEditMode && editing != null)
-                {
-                    editing.EditingCellFormattedValue = value;
-                    g.NotifyCurrentCellDirty(true);
-                }
-                else
-                {
-                    g.CurrentCell.Value = value;
-                }
+                g.CurrentCell.Value = value;
                 typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
             }

@@ -135,6 +135,9 @@ namespace torrelio.Tests
         {
             T form = (T)AssemblyUtil.createInstance("BASV1010", screenId);
             if (initValues != null) ((BaseForm)(object)form).initValues = initValues;
+            // At the top left, as Mono's cascade moves each new window on, off the screen at last.
+            form.StartPosition = FormStartPosition.Manual;
+            form.Location = Point.Empty;
             form.Show();
             pump();
             return form;
