@@ -636,11 +636,12 @@ namespace torrelio
             if (!String.IsNullOrEmpty(eventId)) checkFormEvent(eventId);
         }
 
-        /// <summary>Opens the search screen and loads the chosen key into the key field.</summary>
+        /// <summary>Opens the search screen and loads the chosen key into the key field, asking
+        /// first when changes would be lost.</summary>
         protected void searchLoadKey(BaseSearchForm sf, String keyField)
         {
             Hashtable chosen = openSearch(sf, keyField);
-            if (chosen == null) return;
+            if (chosen == null || !confirmLost()) return;
             setFieldString(keyField, getNullString(chosen[keyField]));
             keyValidated(keyField);
         }

@@ -320,6 +320,16 @@ namespace torrelio.Tests
                 Func<String, String> v = c => vals[Array.IndexOf(cols, c)].Trim('"');
                 Assert.Equal("商品台帳|J8|台帳商品|450|部材|4", String.Join("|", new[] { "report_nm", "hin_cd", "hin_nm", "tanka", "cat_nm", "now_stock" }.Select(v)));
                 Assert.DoesNotContain("HMSVCOMN_99", Ui.messages);
+
+                // 仕様書 (kind 62 '2'): the product's sheet as saved in BASV1016.
+                Db.exec("insert into m_hin_siyo_size (hin_cd, seq_no, hin_size, select_flg) values ('J8', 1, '24.00', 1)");
+                Db.exec("insert into m_hin_siyo_color (hin_cd, seq_no, color_cd, color_nm) values ('J8', 1, 'RD', 'RED')");
+                ((BaseComboBox)Ui.find(f, "reportj_kind")).Value = "2";
+                Ui.press(f, "btnF02");
+                String sheet = File.ReadAllText("out/SIYOSYO_" + DateTime.Today.ToString("yyyy-MM-dd") + "__.csv");
+                Assert.Contains("\"台帳商品\"", sheet);
+                Assert.Contains("\"24.00\"", sheet);
+                Assert.Contains("\"RED\"", sheet);
                 f.Close();
             });
         }

@@ -69,6 +69,33 @@ namespace torrelio.Tests
                 Assert.True(((RadioButton)Ui.find(designation, "rdo_disp")).Checked);
                 Assert.Empty(Ui.messages);
                 designation.Close();
+
+                // A code typed into the new row, and nothing else, is a change: F12 asks, F1 saves it.
+                children = Ui.open<Form>("BASV1017", new Hashtable { { "dhin_cd", "Z901" } });
+                g = (BaseGrid)Ui.find(children, "grdList");
+                Ui.click(children, "grdList", g.NewRowIndex, "hin_cd");
+                Ui.keys("Z905");
+                Ui.key("Tab");
+                Ui.answers.Enqueue(DialogResult.Cancel);
+                Ui.press(children, "btnF12");
+                Assert.Equal(new[] { "HMSVCOMN_04" }, Ui.messages.ToArray());
+                Ui.press(children, "btnF01");
+                Assert.Equal("Z901", Db.scalar("select dhin_cd from m_hin where hin_cd = 'Z905'"));
+                children.Close();
+
+                // The product search's choice replaces unsaved changes only when the user agrees.
+                Form product = Ui.open<Form>("BASV1010");
+                Ui.press(product, "btnF09");
+                Ui.type(product, "hin_cd", "Z901");
+                Ui.type(product, "hin_nm", "未保存");
+                BASV1016Tests.choose("BASV8010", "Z902");
+                Ui.answers.Enqueue(DialogResult.Cancel);
+                Ui.messages.Clear();
+                Ui.click(Ui.find(product, "hin_cd"));
+                Ui.key("F4");
+                Assert.Equal(new[] { "HMSVCOMN_04" }, Ui.messages.ToArray());
+                Assert.Equal("未保存", Ui.find(product, "hin_nm").Text);
+                product.Close();
             });
         }
 
