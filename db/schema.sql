@@ -84,7 +84,7 @@ CREATE TABLE m_hin (
     htanka          numeric,        -- 標準単価
     tanka           numeric,        -- 販売単価
     new_tanka       numeric,        -- 新単価
-    jan_cd          varchar(10),    -- JANコード
+    jan_cd          varchar(13),    -- JANコード
     brand_cd        varchar(200),   -- ブランド (code 06)
     cat_cd          varchar(200),   -- 商品分類 (code 05)
     price_kbn       varchar(200),   -- 価格設定 (code 07)

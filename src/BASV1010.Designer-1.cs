@@ -743,7 +743,7 @@ namespace torrelio {
             this.jan_cd.KeepBackColor = 0;
             this.jan_cd.Location = new System.Drawing.Point(75, 155);
             this.jan_cd.LockReadOnlyMode = true;
-            this.jan_cd.MaxLength = 10;
+            this.jan_cd.MaxLength = 13;
             this.jan_cd.MaxValue = 2147483647;
             this.jan_cd.MinValue = -2147483648;
             this.jan_cd.Name = "jan_cd";

@@ -82,8 +82,11 @@ namespace torrelio.Tests
                 Ui.type(f, "cat_cd", "10");
                 Assert.Equal("870042", text(f, "hin_cd"));
                 Ui.type(f, "hin_nm", "自動採番品");
+                // A JAN code of 13 digits is typed and saved whole.
+                Ui.click(Ui.find(f, "jan_cd"));
+                Ui.keys("4900000000281");
                 Ui.press(f, "btnF01");
-                Assert.Equal("自動採番品|10", Db.scalar("select hin_nm||'|'||cat_cd from m_hin where hin_cd = '870042'"));
+                Assert.Equal("自動採番品|10|4900000000281", Db.scalar("select hin_nm||'|'||cat_cd||'|'||jan_cd from m_hin where hin_cd = '870042'"));
                 Assert.DoesNotContain("HMSVCOMN_99", Ui.messages);
                 f.Close();
             });
