@@ -1106,7 +1106,7 @@ namespace torrelio {
             this.biko.Size = new System.Drawing.Size(461, 66);
             this.biko.StaticMode = false;
             this.biko.TabIndex = 260;
-            this.biko.TextKind = ControlUtil.TextKinds.Number;
+            this.biko.TextKind = ControlUtil.TextKinds.Varchar;
             this.biko.ToUpper = false;
             this.biko.Value = "";
             // 
