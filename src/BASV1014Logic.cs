@@ -27,7 +27,7 @@ namespace torrelio
         protected override void initCustom()
         {
             // 代表品番
-            if (!string.IsNullOrEmpty("hin_cd"))
+            if (!string.IsNullOrEmpty(getFieldString("hin_cd")))
             {
                 this.setFieldEnabled("hin_cd", false);
 
