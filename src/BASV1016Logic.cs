@@ -614,6 +614,7 @@ namespace torrelio
                     // by what one byte array can hold.
                     byte[] imgData = new byte[fs.Length];
                     fs.Read(imgData, 0, imgData.Length);
+                    fs.Close();
 
 
                     // Only the bare file name is kept in the grid and the database; the folder
@@ -865,6 +866,7 @@ namespace torrelio
                     row.Cells["color_cd"].Value = colorCd;
                 }
             }
+            setListFieldString("grdList_c", "old_color_cd", colorCd);
         }
 
         /// <summary>

@@ -305,6 +305,10 @@ namespace torrelio.Tests
                 Assert.Equal(new[] { "NV:J15R1M1:1", "NV:J15R1M2:2", "NV::", "NV::", "NV::", "WH:J15R1M1:3-", "WH::-", "WH::-", "WH::-",
                     "::-", "::-", "::-", "::-", "::-" }, z2(f).ToArray());
                 Assert.Equal("ブラック", Ui.find(f, "color_nm").Text);
+                // The same colour edited again moves the rows on from the code of the first edit.
+                edit(f, "grdList_c", 0, "color_cd", "GR");
+                Assert.Equal(new[] { "GR", "GR", "GR", "GR", "GR" }, z2(f).GetRange(0, 5).ConvertAll(r => r.Split(':')[0]).ToArray());
+                edit(f, "grdList_c", 0, "color_cd", "NV");
                 Ui.press(f, "btnF01");
                 Assert.Equal(new[] { "HMSVCOMN_07", "HMSVCOMN_14" }, Ui.messages.ToArray());
                 Assert.Equal("1:NV,2:WH", sheet("color", "color_cd", "J15R1"));
