@@ -225,7 +225,8 @@ namespace torrelio
             }
             catch (Exception ex)
             {
-                throw ex;
+                // エラー処理
+                base.parseError(ex);
             }
         }
 
