@@ -251,12 +251,14 @@ namespace torrelio
         /// <returns>Imageイメージ</returns>
         private Image CreateImage(string filename)
         {
-            // Image.FromStream needs its stream for the image's lifetime, so the picture may fail
-            // to draw after the stream is closed here.
+            // Image.FromStream needs its stream for the image's lifetime, so a copy that does not
+            // depend on the stream is returned before the stream is closed here.
             FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read);
             Image img = Image.FromStream(stream);
+            Image copy = new Bitmap(img);
+            img.Dispose();
             stream.Close();
-            return img;
+            return copy;
         }
 
         /// <summary>
