@@ -35,7 +35,10 @@ namespace torrelio
             saveForm.isLoad = false;
             BaseGrid grid = new BaseGrid();
             grid.ColumnHeadersVisible = false;
-            setHinDisp();
+            if (saveForm.initValues != null)
+            {
+                setHinDisp();
+            }
         }
         public void dispatch(string[] paramAry)
         {
