@@ -166,6 +166,7 @@ namespace torrelio
             Hashtable map = new Hashtable();
             map.Add(":docs", bytes);
             if (!executeCommit(script, map)) {
+                return;
             }
 
             setChangeFlg(false);
