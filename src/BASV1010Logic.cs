@@ -1257,6 +1257,7 @@ namespace torrelio
                     int length = (int)fs.Length;
                     byte[] buffer = new byte[length];
                     fs.Read(buffer, 0, buffer.Length);
+                    fs.Close();
 
                     //画面に表示するファイル名を取り出す
                     f_name = Path.GetFileName(file_name);
@@ -1278,11 +1279,11 @@ namespace torrelio
 
                     if (!executeCommit(sqlStr, paramAry))
                     {
-
+                        return;
                     }
 
-                    // The button state is refreshed and the completion message shown whatever
-                    // executeCommit returned.
+                    // The button state is refreshed and the completion message shown once the
+                    // attachment is saved.
                     settingImageButton();
                     MessageUtil.showMessage("HMSVCOMN_01");
                 }

@@ -363,6 +363,7 @@ namespace torrelio
                 FileStream fs = new FileStream(sFileNameOrg, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, bytes.Length);
+                fs.Close();
 
                 // Only the bare file name is kept; the directory of the chosen file is dropped.
                 targetRow.Cells["file_name"].Value = System.IO.Path.GetFileName(sFileNameOrg);
