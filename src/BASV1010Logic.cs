@@ -1334,8 +1334,8 @@ namespace torrelio
                 ArrayList ary = selectScriptList("getImage");
                 // Assumes getImage returns at least one row; get_hin_atch having found a file name
                 // is what makes that row expected, and an empty list would throw here.
-                Hashtable kqdHsh = (Hashtable)ary[0];
-                Object o_atch = kqdHsh["file_image"];
+                Hashtable atchHsh = (Hashtable)ary[0];
+                Object o_atch = atchHsh["file_image"];
 
                 if (outputImageFile(outputFile, o_atch))
                 {

@@ -438,22 +438,22 @@ namespace torrelio
                 string file_name = "";
                 string cd = string.Empty;
 
-                Hashtable konpou_tohyo3 = CodeUtil.getObject(sqlKbn, reportKind);
+                Hashtable kouHsh = CodeUtil.getObject(sqlKbn, reportKind);
                 // Up to four report codes are read from items koumoku1 to koumoku4 of the chosen
                 // report kind; the first empty item, or the first report that fails, stops the
                 // loop.
                 for (int i = 1; i < 5; i++)
                 {
-                    cd = getNullString(konpou_tohyo3["koumoku" + getNullString(i)]);
+                    cd = getNullString(kouHsh["koumoku" + getNullString(i)]);
 
                     // 帳票区分が取得出来る場合は帳票印刷を行う
                     if (!string.IsNullOrEmpty(cd))
                     {
-                        Hashtable rptTok = CodeUtil.getObject("92", cd);
-                        if (rptTok != null)
+                        Hashtable t92 = CodeUtil.getObject("92", cd);
+                        if (t92 != null)
                         {
                             file_name = sPath +
-                             getNullString(rptTok["han_name"]) + "_" +
+                             getNullString(t92["han_name"]) + "_" +
                              getNowDate().Insert(6, "-").Insert(4, "-") + "_" +
                              getFieldString("tok_nm") + "_" +
                              getFieldString("den_no") + ".xlsx";
