@@ -849,10 +849,7 @@ namespace torrelio
             string colorCd = getListFieldString("grdList_c", "color_cd");
 
             BaseGrid grdList = (BaseGrid)thisForm.getControl("grdList_z2");
-            string hincd = "";
-            string hinschsize = "";
             setFieldString("color_nm", getListFieldString("grdList_c", "color_nm"));
-            hincd = getFieldString("hin_cd");
 
             foreach (DataGridViewRow row in grdList.Rows)
             {

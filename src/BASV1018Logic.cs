@@ -74,8 +74,7 @@ namespace torrelio
             string hinCd = getFieldString("hin_cd");
             setSessionLocalString("hin_cd", hinCd);
             selectScript("chkHin");
-            String chk_hin = "";
-            chk_hin = getSessionString("chk_hin");
+            String chk_hin = getSessionString("chk_hin");
             // A null or empty chk_hin after chkHin means the product code does not exist, so
             // nothing is saved and focus returns to the code field.
             if (string.IsNullOrEmpty(chk_hin))
@@ -130,8 +129,7 @@ namespace torrelio
             string hinCd = getFieldString("hin_cd");
             setSessionLocalString("hin_cd", hinCd);
             selectScript("chkHin");
-            String chk_hin = "";
-            chk_hin = getSessionString("chk_hin");
+            String chk_hin = getSessionString("chk_hin");
             // A null or empty chk_hin means the code does not exist, so the radios are left unset
             // and no search runs.
             if (string.IsNullOrEmpty(chk_hin))
