@@ -416,7 +416,7 @@ CREATE TABLE m_hin_size (
 CREATE INDEX m_hin_size_chin_idx ON m_hin_size (chin_cd);
 
 -- =====================================================================
--- issue 4: search-form screens BASV1012, BASV1014, BASV1018 (src/sql/BASV1012.xml, 1014, 1018)
+-- Search-form screens BASV1012, BASV1014, BASV1018 (src/sql/BASV1012.xml, 1014, 1018)
 -- =====================================================================
 
 -- BASV1012 (発注頻度商品登録): the products' frequently-ordered mark; a deleted row of the
@@ -462,7 +462,7 @@ CREATE TABLE m_tok_hin (
 CREATE INDEX m_tok_hin_hin_idx ON m_tok_hin (hin_cd);
 
 -- =====================================================================
--- issue 7: BASV1016 specification sheet (src/sql/BASV1016.xml, report BASV1016R.xml) and
+-- BASV1016 specification sheet (src/sql/BASV1016.xml, report BASV1016R.xml) and
 -- BASV101A main image (src/sql/BASV101A.xml; images are t_hin_atch row 0, above).
 -- The sheet is kept in work tables by session (s_id) while it is edited: a new sheet fills
 -- them with default rows (updateInit*), loading a product copies its rows into them (header

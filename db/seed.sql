@@ -17,7 +17,7 @@ INSERT INTO m_auth (tan_cd, proc_id) VALUES
 -- ---------------------------------------------------------------------
 -- Kind 99: function switches (name '1' = on, '0' = off)
 -- ---------------------------------------------------------------------
--- ON: switches that gate the jobs (JOBS.md)
+-- ON: switches that gate the screens' jobs
 INSERT INTO m_code (code_kbn, code, name, han_name, koumoku1, koumoku2, sort_no) VALUES
  ('99', 'hin-atch',   '1', '添付ファイル',       NULL, NULL, 10),  -- attachment row 0 (F4/F5/SF4)
  ('99', 'syomst-rpt', '1', '商品台帳印刷',       NULL, NULL, 20),  -- F2 report, report kind combo
@@ -35,7 +35,7 @@ INSERT INTO m_code (code_kbn, code, name, han_name, koumoku1, koumoku2, sort_no)
 -- ON: display switches that only show fields/groups
 -- 'location' (拠点間モード) is read only in initCustom: on, it keeps the stock figures group
 -- (cyumon_zaiko: now_stock, now_ztanka, jucyu_su, hacyu_su, suryo) visible; off hides it.
--- Nothing else uses it, so it is on to show the stock figures of job 3.
+-- Nothing else uses it, so it is on to show the stock figures of a loaded product.
 INSERT INTO m_code (code_kbn, code, name, han_name, koumoku1, koumoku2, sort_no) VALUES
  ('99', 'location',   '1', '拠点間モード',       NULL, NULL, 200),
  ('99', 'hin-jan',    '1', 'JANコード',          NULL, NULL, 210),
