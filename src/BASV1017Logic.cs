@@ -92,7 +92,7 @@ namespace torrelio
                     // collide: a second blank code also counts as a duplicate.
                     if (!addCheck.ContainsKey(hin_cd_check))
                     {
-                        addCheck.Add(hin_cd_check, (object)dgvRow);
+                        addCheck.Add(hin_cd_check, dgvRow);
                     }
                     else
                     {
