@@ -75,7 +75,7 @@ namespace torrelio
             if (login_auth.Equals("0"))
             {
                 setFieldEnabled("btnF01", false);       // 登録ボタン
-                setFieldEnabled("btnSF10", true);       // 削除ボタン
+                setFieldEnabled("btnSF10", false);      // 削除ボタン
                 setFieldEnabled("btnF09", false);       // 更新ボタン
                 setFieldEnabled("btnF10", false);       // 照会ボタン
             }
@@ -205,7 +205,7 @@ namespace torrelio
             //''<MULTIPLY> 製品のめっき単価 樹脂原価*製品メッキ目付Ａ÷（取数×１０００×１０）
             decimal torisu;
             // A blank or unparsable field leaves TryParse at 0, so every input below counts as
-            // zero when empty.
+            // zero when empty; a torisu of zero gives per-unit amounts of zero.
             decimal.TryParse(getFieldString("torisu"), out torisu);
             decimal jushi_genka;
             decimal.TryParse(getFieldString("jushi_genka"), out jushi_genka);
@@ -221,31 +221,24 @@ namespace torrelio
             decimal.TryParse(getFieldString("liner_metuke_2"), out liner_metuke_2);
             decimal seikei_kotin = 0;
             decimal liner_metuke10;
-            // Example: resin cost 500, liner weight 20, torisu 2 gives 500*20/(2*1000*10) = 0.5. A
-            // torisu of zero, including an empty field, throws DivideByZeroException here.
-            liner_metuke10 = jushi_genka * liner_metuke / (torisu * 1000 * 10);
+            // Example: resin cost 500, liner weight 20, torisu 2 gives 500*20/(2*1000*10) = 0.5.
+            liner_metuke10 = torisu == 0 ? 0 : jushi_genka * liner_metuke / (torisu * 1000 * 10);
 
             //''<MULTIPLY> 製品のめっき単価(リワーク製品) 樹脂原価（リワーク）*製品メッキ目付Ａ（リワーク）÷（取数×１０００×１０）
             decimal liner_metuke10_2;
-            liner_metuke10_2 = jushi_genka_2 * liner_metuke_2 / (torisu * 1000 * 10);
+            liner_metuke10_2 = torisu == 0 ? 0 : jushi_genka_2 * liner_metuke_2 / (torisu * 1000 * 10);
             //''<MULTIPLY> 製品の原料単価 樹脂原価×製品メッキ目付Ａ÷（取数×１０００）
             decimal genryo_gaku;
             // Example: resin cost 500, product weight 30, torisu 2 gives 500*30/(2*1000) = 7.5.
-            genryo_gaku = jushi_genka * product_metuke / (torisu * 1000);
+            genryo_gaku = torisu == 0 ? 0 : jushi_genka * product_metuke / (torisu * 1000);
             //''<MULTIPLY> 製品の原料単価(リワーク) 樹脂原価（リワーク）×製品メッキ目付Ｂ（リワーク）÷（取数×１０００）
             decimal genryo_gaku_2;
-            genryo_gaku_2 = jushi_genka_2 * product_metuke_2 / (torisu * 1000);
+            genryo_gaku_2 = torisu == 0 ? 0 : jushi_genka_2 * product_metuke_2 / (torisu * 1000);
             //'----------------------　付　加　-------------------------
             decimal furyo_rate;
             decimal.TryParse(getFieldString("furyo_rate"), out furyo_rate);
             decimal furyo_rate_2;
             decimal.TryParse(getFieldString("furyo_rate_2"), out furyo_rate_2);
-            decimal furyo_gaku1;
-            // seikei_kotin is still 0 at this point, so the defect amount rests on the material
-            // cost alone. Example: 7.5 at a rate of 4 gives 7.5*4/100 = 0.3.
-            furyo_gaku1 = (genryo_gaku + seikei_kotin) * furyo_rate / 100;
-            decimal furyo_gaku2;
-            furyo_gaku2 = (genryo_gaku_2 + seikei_kotin) * furyo_rate_2 / 100;
             decimal sei_kotei;
             decimal.TryParse(getFieldString("cycle"), out sei_kotei);
             decimal charge_hiyo;
@@ -253,18 +246,23 @@ namespace torrelio
 
             // 60/(60/(cycle*torisu)) reduces to cycle*torisu, so this is the charge divided by
             // cycle times torisu. Example: charge 1200, cycle 30, torisu 2 gives 1200/60 = 20. A
-            // cycle of zero throws DivideByZeroException.
-            seikei_kotin = charge_hiyo / (60 / (60 / (sei_kotei * torisu)));
+            // cycle or torisu of zero gives zero.
+            seikei_kotin = sei_kotei * torisu == 0 ? 0 : charge_hiyo / (60 / (60 / (sei_kotei * torisu)));
+            decimal furyo_gaku1;
+            // The defect amount rests on the material and moulding costs. Example: (7.5+20) at a
+            // rate of 4 gives 27.5*4/100 = 1.1.
+            furyo_gaku1 = (genryo_gaku + seikei_kotin) * furyo_rate / 100;
+            decimal furyo_gaku2;
+            furyo_gaku2 = (genryo_gaku_2 + seikei_kotin) * furyo_rate_2 / 100;
 
             decimal kanri_hiyo;
             decimal konpo_hiyo;
             decimal.TryParse(getFieldString("konpo_hiyo"), out konpo_hiyo);
             decimal.TryParse(getFieldString("kanri_hiyo"), out kanri_hiyo);
             decimal genka;
-            // The total adds the raw resin cost and liner weight inputs, not the per-unit amounts
-            // worked out above, together with the first defect amount, moulding, packing and
-            // overhead.
-            genka = jushi_genka + liner_metuke + furyo_gaku1 + seikei_kotin + konpo_hiyo + kanri_hiyo;
+            // The total adds the per-unit material and liner amounts worked out above, the first
+            // defect amount, moulding, packing and overhead.
+            genka = genryo_gaku + liner_metuke10 + furyo_gaku1 + seikei_kotin + konpo_hiyo + kanri_hiyo;
 
             // 各画面フィールド設定
 

@@ -35,10 +35,11 @@ namespace torrelio.Tests
                 Assert.Equal("7.5", Ui.find(f, "genryo_gaku").Text);
                 Assert.Equal("0.5", Ui.find(f, "liner_metuke10").Text);
                 Assert.Equal("20", Ui.find(f, "seikei_kotin").Text);
-                Assert.Equal("548.3", Ui.find(f, "genka").Text);
+                Assert.Equal("1.1", Ui.find(f, "furyo_gaku").Text);
+                Assert.Equal("37.1", Ui.find(f, "genka").Text);
                 Ui.press(f, "btnF01");
                 Assert.False(f.Visible);
-                Assert.Equal("548.3", Db.scalar("select trim_scale(genka) from m_hin_sir where hin_cd = 'K001'"));
+                Assert.Equal("37.1", Db.scalar("select trim_scale(genka) from m_hin_sir where hin_cd = 'K001'"));
 
                 f = openRow();
                 Ui.messages.Clear();
@@ -49,9 +50,9 @@ namespace torrelio.Tests
             });
         }
 
-        /// <summary>The calculation refuses a zero 取数 (it divides by it) with the error shown.</summary>
+        /// <summary>With no 取数 the calculation gives zero per-unit amounts and no error.</summary>
         [Fact]
-        public void CalculationWithoutTorisuFails()
+        public void CalculationWithoutTorisuGivesZero()
         {
             Ui.run(delegate
             {
@@ -64,10 +65,37 @@ namespace torrelio.Tests
                 Form f = Ui.open<Form>("BASV1013", keys);
                 Ui.messages.Clear();
                 Ui.press(f, "btn_Calc");
-                Assert.Equal(new[] { "HMSVCOMN_99" }, Ui.messages.ToArray());
-                Assert.Equal("", Ui.find(f, "genka").Text);
-                Ui.messages.Clear();
+                Assert.Empty(Ui.messages);
+                Assert.Equal("0", Ui.find(f, "genryo_gaku").Text);
+                Assert.Equal("0", Ui.find(f, "genka").Text);
                 f.Close();
+            });
+        }
+
+        /// <summary>A user with login_auth 0 can neither save nor delete.</summary>
+        [Fact]
+        public void GeneralUserCannotSaveOrDelete()
+        {
+            Ui.run(delegate
+            {
+                Db.exec("insert into m_hin (hin_cd, hin_nm) values ('K003', '加工品三')");
+                Db.exec("insert into m_hin_sir (hin_cd, sir_cd, row_no, torisu) values ('K003', 'S01', 1, 2)");
+                SessionUtil.signIn("user0");
+                try
+                {
+                    Hashtable keys = new Hashtable();
+                    keys.Add("hin_cd", "K003");
+                    keys.Add("sir_cd", "S01");
+                    keys.Add("row_no", "1");
+                    Form f = Ui.open<Form>("BASV1013", keys);
+                    Assert.False(Ui.find(f, "btnF01").Enabled);
+                    Assert.False(Ui.find(f, "btnSF10").Enabled);
+                    f.Close();
+                }
+                finally
+                {
+                    SessionUtil.signIn("admin");
+                }
             });
         }
     }
